@@ -1,0 +1,233 @@
+using pb;
+using Sybase.PowerBuilder;
+using Sybase.PowerBuilder.Web.WebServices;
+namespace torlato
+{
+    public class merit_settings
+    {
+        public merit_settings()
+        {
+        }
+        public string t_request_id;
+        public string t_req_id;
+        public string t_service;
+        public string t_request;
+        public string t_function;
+        public string t_provider;
+        public string t_associate;
+        public string t_req_type;
+        public string t_location;
+        public string t_customer;
+        public string t_outcome;
+        public string t_processed;
+        public string p_provider;
+        public string p_associate;
+        public string p_processing;
+        public string p_outcome;
+        public string p_del_action;
+        public string p_del_request;
+        public string p_edit_act_text;
+        public string p_edit_act_other;
+        public string p_edit_req_text;
+        public string p_edit_req_na;
+        public string p_edit_req_other;
+        public string p_bookings;
+        public string p_affected;
+        public string p_service_area;
+        public string t_entity;
+        public string p_req_type;
+        public string p_reopen_act;
+        public string p_reopen_req;
+        public string p_allow_suspend;
+        public string t_actn;
+        public string t_action_id;
+        public string t_act_id;
+        public string t_officer;
+        public string t_div;
+        public string t_dep;
+        public string t_area;
+        public string t_sarea;
+        public string m_entity;
+        public string m_actn;
+        public string m_service;
+        public string m_request;
+        public string m_function;
+        public string m_req_type;
+        public string m_outcome;
+        public string m_processed;
+        public string m_officer;
+        public string m_customer;
+        public string m_provider;
+        public string m_associate;
+        public string m_location;
+        public string m_div;
+        public string m_dep;
+        public string m_area;
+        public string m_sarea;
+        public string t_centre;
+        public string m_centre;
+        public string t_response;
+        public string m_response;
+        public string system_admin_code;
+        public string dbms_type;
+        public string wb_ltype;
+        public string wb_atype;
+        public string wb_ntype;
+        public string ws_message;
+        public int ws_status;
+        public static merit_settings FromPB(c__merit_settings PB__OBJ)
+        {
+            if (PB__OBJ != null && !PB__OBJ.Null)
+            {
+                merit_settings CS__THIS = new merit_settings();
+                CS__THIS.t_request_id = (string)PB__OBJ.t_request_id;
+                CS__THIS.t_req_id = (string)PB__OBJ.t_req_id;
+                CS__THIS.t_service = (string)PB__OBJ.t_service;
+                CS__THIS.t_request = (string)PB__OBJ.t_request;
+                CS__THIS.t_function = (string)PB__OBJ.t_function;
+                CS__THIS.t_provider = (string)PB__OBJ.t_provider;
+                CS__THIS.t_associate = (string)PB__OBJ.t_associate;
+                CS__THIS.t_req_type = (string)PB__OBJ.t_req_type;
+                CS__THIS.t_location = (string)PB__OBJ.t_location;
+                CS__THIS.t_customer = (string)PB__OBJ.t_customer;
+                CS__THIS.t_outcome = (string)PB__OBJ.t_outcome;
+                CS__THIS.t_processed = (string)PB__OBJ.t_processed;
+                CS__THIS.p_provider = (string)PB__OBJ.p_provider;
+                CS__THIS.p_associate = (string)PB__OBJ.p_associate;
+                CS__THIS.p_processing = (string)PB__OBJ.p_processing;
+                CS__THIS.p_outcome = (string)PB__OBJ.p_outcome;
+                CS__THIS.p_del_action = (string)PB__OBJ.p_del_action;
+                CS__THIS.p_del_request = (string)PB__OBJ.p_del_request;
+                CS__THIS.p_edit_act_text = (string)PB__OBJ.p_edit_act_text;
+                CS__THIS.p_edit_act_other = (string)PB__OBJ.p_edit_act_other;
+                CS__THIS.p_edit_req_text = (string)PB__OBJ.p_edit_req_text;
+                CS__THIS.p_edit_req_na = (string)PB__OBJ.p_edit_req_na;
+                CS__THIS.p_edit_req_other = (string)PB__OBJ.p_edit_req_other;
+                CS__THIS.p_bookings = (string)PB__OBJ.p_bookings;
+                CS__THIS.p_affected = (string)PB__OBJ.p_affected;
+                CS__THIS.p_service_area = (string)PB__OBJ.p_service_area;
+                CS__THIS.t_entity = (string)PB__OBJ.t_entity;
+                CS__THIS.p_req_type = (string)PB__OBJ.p_req_type;
+                CS__THIS.p_reopen_act = (string)PB__OBJ.p_reopen_act;
+                CS__THIS.p_reopen_req = (string)PB__OBJ.p_reopen_req;
+                CS__THIS.p_allow_suspend = (string)PB__OBJ.p_allow_suspend;
+                CS__THIS.t_actn = (string)PB__OBJ.t_actn;
+                CS__THIS.t_action_id = (string)PB__OBJ.t_action_id;
+                CS__THIS.t_act_id = (string)PB__OBJ.t_act_id;
+                CS__THIS.t_officer = (string)PB__OBJ.t_officer;
+                CS__THIS.t_div = (string)PB__OBJ.t_div;
+                CS__THIS.t_dep = (string)PB__OBJ.t_dep;
+                CS__THIS.t_area = (string)PB__OBJ.t_area;
+                CS__THIS.t_sarea = (string)PB__OBJ.t_sarea;
+                CS__THIS.m_entity = (string)PB__OBJ.m_entity;
+                CS__THIS.m_actn = (string)PB__OBJ.m_actn;
+                CS__THIS.m_service = (string)PB__OBJ.m_service;
+                CS__THIS.m_request = (string)PB__OBJ.m_request;
+                CS__THIS.m_function = (string)PB__OBJ.m_function;
+                CS__THIS.m_req_type = (string)PB__OBJ.m_req_type;
+                CS__THIS.m_outcome = (string)PB__OBJ.m_outcome;
+                CS__THIS.m_processed = (string)PB__OBJ.m_processed;
+                CS__THIS.m_officer = (string)PB__OBJ.m_officer;
+                CS__THIS.m_customer = (string)PB__OBJ.m_customer;
+                CS__THIS.m_provider = (string)PB__OBJ.m_provider;
+                CS__THIS.m_associate = (string)PB__OBJ.m_associate;
+                CS__THIS.m_location = (string)PB__OBJ.m_location;
+                CS__THIS.m_div = (string)PB__OBJ.m_div;
+                CS__THIS.m_dep = (string)PB__OBJ.m_dep;
+                CS__THIS.m_area = (string)PB__OBJ.m_area;
+                CS__THIS.m_sarea = (string)PB__OBJ.m_sarea;
+                CS__THIS.t_centre = (string)PB__OBJ.t_centre;
+                CS__THIS.m_centre = (string)PB__OBJ.m_centre;
+                CS__THIS.t_response = (string)PB__OBJ.t_response;
+                CS__THIS.m_response = (string)PB__OBJ.m_response;
+                CS__THIS.system_admin_code = (string)PB__OBJ.system_admin_code;
+                CS__THIS.dbms_type = (string)PB__OBJ.dbms_type;
+                CS__THIS.wb_ltype = (string)PB__OBJ.wb_ltype;
+                CS__THIS.wb_atype = (string)PB__OBJ.wb_atype;
+                CS__THIS.wb_ntype = (string)PB__OBJ.wb_ntype;
+                CS__THIS.ws_message = (string)PB__OBJ.ws_message;
+                CS__THIS.ws_status = (int)PB__OBJ.ws_status;
+                return CS__THIS;
+            }
+            else
+                return null;
+        }
+        public static c__merit_settings ToPB(PBWebService WEBSERVICE, merit_settings CS__THIS)
+        {
+            c__merit_settings PB__OBJ = (c__merit_settings)WEBSERVICE.CreateObject(typeof(c__merit_settings));
+            if (CS__THIS == null) PB__OBJ.Null = true;
+            else CS__THIS.ToPB(WEBSERVICE, PB__OBJ);
+            return (PB__OBJ);
+        }
+        private void ToPB(PBWebService WEBSERVICE, c__merit_settings PB__OBJ)
+        {
+            PB__OBJ.t_request_id = (PBString)(t_request_id);
+            PB__OBJ.t_req_id = (PBString)(t_req_id);
+            PB__OBJ.t_service = (PBString)(t_service);
+            PB__OBJ.t_request = (PBString)(t_request);
+            PB__OBJ.t_function = (PBString)(t_function);
+            PB__OBJ.t_provider = (PBString)(t_provider);
+            PB__OBJ.t_associate = (PBString)(t_associate);
+            PB__OBJ.t_req_type = (PBString)(t_req_type);
+            PB__OBJ.t_location = (PBString)(t_location);
+            PB__OBJ.t_customer = (PBString)(t_customer);
+            PB__OBJ.t_outcome = (PBString)(t_outcome);
+            PB__OBJ.t_processed = (PBString)(t_processed);
+            PB__OBJ.p_provider = (PBString)(p_provider);
+            PB__OBJ.p_associate = (PBString)(p_associate);
+            PB__OBJ.p_processing = (PBString)(p_processing);
+            PB__OBJ.p_outcome = (PBString)(p_outcome);
+            PB__OBJ.p_del_action = (PBString)(p_del_action);
+            PB__OBJ.p_del_request = (PBString)(p_del_request);
+            PB__OBJ.p_edit_act_text = (PBString)(p_edit_act_text);
+            PB__OBJ.p_edit_act_other = (PBString)(p_edit_act_other);
+            PB__OBJ.p_edit_req_text = (PBString)(p_edit_req_text);
+            PB__OBJ.p_edit_req_na = (PBString)(p_edit_req_na);
+            PB__OBJ.p_edit_req_other = (PBString)(p_edit_req_other);
+            PB__OBJ.p_bookings = (PBString)(p_bookings);
+            PB__OBJ.p_affected = (PBString)(p_affected);
+            PB__OBJ.p_service_area = (PBString)(p_service_area);
+            PB__OBJ.t_entity = (PBString)(t_entity);
+            PB__OBJ.p_req_type = (PBString)(p_req_type);
+            PB__OBJ.p_reopen_act = (PBString)(p_reopen_act);
+            PB__OBJ.p_reopen_req = (PBString)(p_reopen_req);
+            PB__OBJ.p_allow_suspend = (PBString)(p_allow_suspend);
+            PB__OBJ.t_actn = (PBString)(t_actn);
+            PB__OBJ.t_action_id = (PBString)(t_action_id);
+            PB__OBJ.t_act_id = (PBString)(t_act_id);
+            PB__OBJ.t_officer = (PBString)(t_officer);
+            PB__OBJ.t_div = (PBString)(t_div);
+            PB__OBJ.t_dep = (PBString)(t_dep);
+            PB__OBJ.t_area = (PBString)(t_area);
+            PB__OBJ.t_sarea = (PBString)(t_sarea);
+            PB__OBJ.m_entity = (PBString)(m_entity);
+            PB__OBJ.m_actn = (PBString)(m_actn);
+            PB__OBJ.m_service = (PBString)(m_service);
+            PB__OBJ.m_request = (PBString)(m_request);
+            PB__OBJ.m_function = (PBString)(m_function);
+            PB__OBJ.m_req_type = (PBString)(m_req_type);
+            PB__OBJ.m_outcome = (PBString)(m_outcome);
+            PB__OBJ.m_processed = (PBString)(m_processed);
+            PB__OBJ.m_officer = (PBString)(m_officer);
+            PB__OBJ.m_customer = (PBString)(m_customer);
+            PB__OBJ.m_provider = (PBString)(m_provider);
+            PB__OBJ.m_associate = (PBString)(m_associate);
+            PB__OBJ.m_location = (PBString)(m_location);
+            PB__OBJ.m_div = (PBString)(m_div);
+            PB__OBJ.m_dep = (PBString)(m_dep);
+            PB__OBJ.m_area = (PBString)(m_area);
+            PB__OBJ.m_sarea = (PBString)(m_sarea);
+            PB__OBJ.t_centre = (PBString)(t_centre);
+            PB__OBJ.m_centre = (PBString)(m_centre);
+            PB__OBJ.t_response = (PBString)(t_response);
+            PB__OBJ.m_response = (PBString)(m_response);
+            PB__OBJ.system_admin_code = (PBString)(system_admin_code);
+            PB__OBJ.dbms_type = (PBString)(dbms_type);
+            PB__OBJ.wb_ltype = (PBString)(wb_ltype);
+            PB__OBJ.wb_atype = (PBString)(wb_atype);
+            PB__OBJ.wb_ntype = (PBString)(wb_ntype);
+            PB__OBJ.ws_message = (PBString)(ws_message);
+            PB__OBJ.ws_status = (PBLong)(ws_status);
+        } //ToPB
+    }
+}
