@@ -43,7 +43,7 @@ namespace torlato
     public System.DateTime date_first_licenced;
     public animal_details()
     { }
-    public static animal_details FromPB(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__animal_details PB__OBJ)
+    public static animal_details FromPB(torlato.c__animal_details PB__OBJ)
     {
       if ((((Sybase.PowerBuilder.PBStructure)PB__OBJ) == ((Sybase.PowerBuilder.PBStructure)null)) || (((Sybase.PowerBuilder.PBPowerObject)PB__OBJ).Null))
         return null;
@@ -83,16 +83,16 @@ namespace torlato
       CS__THIS.date_first_licenced = (System.DateTime)PB__OBJ.date_first_licenced;
       return CS__THIS;
     }
-    public static PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__animal_details ToPB(PBWebService WEBSERVICE, animal_details CS__THIS)
+    public static torlato.c__animal_details ToPB(PBWebService WEBSERVICE, animal_details CS__THIS)
     {
-      PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__animal_details PB__OBJ = (PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__animal_details)WEBSERVICE.CreateObject(typeof(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__animal_details));
+      torlato.c__animal_details PB__OBJ = (torlato.c__animal_details)WEBSERVICE.CreateObject(typeof(torlato.c__animal_details));
       if (CS__THIS == null)
         PB__OBJ.Null = true;
       else
         CS__THIS.ToPB(WEBSERVICE, PB__OBJ);
       return PB__OBJ;
     }
-    private  void ToPB(PBWebService WEBSERVICE, PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__animal_details PB__OBJ)
+    private  void ToPB(PBWebService WEBSERVICE, torlato.c__animal_details PB__OBJ)
     {
       PB__OBJ.animal_no = (Sybase.PowerBuilder.PBString)this.animal_no;
       PB__OBJ.animal_type = (Sybase.PowerBuilder.PBString)this.animal_type;

@@ -17,7 +17,7 @@ namespace torlato
     public string error_msg;
     public attach_details()
     { }
-    public static attach_details FromPB(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__attach_details PB__OBJ)
+    public static attach_details FromPB(torlato.c__attach_details PB__OBJ)
     {
       if ((((Sybase.PowerBuilder.PBStructure)PB__OBJ) == ((Sybase.PowerBuilder.PBStructure)null)) || (((Sybase.PowerBuilder.PBPowerObject)PB__OBJ).Null))
         return null;
@@ -31,16 +31,16 @@ namespace torlato
       CS__THIS.error_msg = (string)PB__OBJ.error_msg;
       return CS__THIS;
     }
-    public static PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__attach_details ToPB(PBWebService WEBSERVICE, attach_details CS__THIS)
+    public static torlato.c__attach_details ToPB(PBWebService WEBSERVICE, attach_details CS__THIS)
     {
-      PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__attach_details PB__OBJ = (PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__attach_details)WEBSERVICE.CreateObject(typeof(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__attach_details));
+      torlato.c__attach_details PB__OBJ = (torlato.c__attach_details)WEBSERVICE.CreateObject(typeof(torlato.c__attach_details));
       if (CS__THIS == null)
         PB__OBJ.Null = true;
       else
         CS__THIS.ToPB(WEBSERVICE, PB__OBJ);
       return PB__OBJ;
     }
-    private  void ToPB(PBWebService WEBSERVICE, PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__attach_details PB__OBJ)
+    private  void ToPB(PBWebService WEBSERVICE, torlato.c__attach_details PB__OBJ)
     {
       PB__OBJ.document_path = (Sybase.PowerBuilder.PBString)this.document_path;
       PB__OBJ.attachment_description = (Sybase.PowerBuilder.PBString)this.attachment_description;

@@ -38,7 +38,7 @@ namespace torlato
     public string in_out;
     public notes_details()
     { }
-    public static notes_details FromPB(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notes_details PB__OBJ)
+    public static notes_details FromPB(torlato.c__notes_details PB__OBJ)
     {
       if ((((Sybase.PowerBuilder.PBStructure)PB__OBJ) == ((Sybase.PowerBuilder.PBStructure)null)) || (((Sybase.PowerBuilder.PBPowerObject)PB__OBJ).Null))
         return null;
@@ -70,7 +70,7 @@ namespace torlato
         CS__THIS.attach_dets = new attach_details[((Sybase.PowerBuilder.PBArray)PB__OBJ.attach_dets).GetSize()];
         for (int CS__k = 0; CS__k < ((Sybase.PowerBuilder.PBArray)PB__OBJ.attach_dets).GetSize(); CS__k++)
         {
-          CS__THIS.attach_dets[CS__k] = attach_details.FromPB((PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__attach_details)((Sybase.PowerBuilder.PBArray)PB__OBJ.attach_dets)[((Sybase.PowerBuilder.PBArray)PB__OBJ.attach_dets).GetLowerBound(1) + CS__k]);
+          CS__THIS.attach_dets[CS__k] = attach_details.FromPB((torlato.c__attach_details)((Sybase.PowerBuilder.PBArray)PB__OBJ.attach_dets)[((Sybase.PowerBuilder.PBArray)PB__OBJ.attach_dets).GetLowerBound(1) + CS__k]);
         }
       }
       CS__THIS.created_from = (string)PB__OBJ.created_from;
@@ -81,7 +81,7 @@ namespace torlato
         CS__THIS.notification_dets = new notification_details[((Sybase.PowerBuilder.PBArray)PB__OBJ.notification_dets).GetSize()];
         for (int CS__k = 0; CS__k < ((Sybase.PowerBuilder.PBArray)PB__OBJ.notification_dets).GetSize(); CS__k++)
         {
-          CS__THIS.notification_dets[CS__k] = notification_details.FromPB((PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notification_details)((Sybase.PowerBuilder.PBArray)PB__OBJ.notification_dets)[((Sybase.PowerBuilder.PBArray)PB__OBJ.notification_dets).GetLowerBound(1) + CS__k]);
+          CS__THIS.notification_dets[CS__k] = notification_details.FromPB((torlato.c__notification_details)((Sybase.PowerBuilder.PBArray)PB__OBJ.notification_dets)[((Sybase.PowerBuilder.PBArray)PB__OBJ.notification_dets).GetLowerBound(1) + CS__k]);
         }
       }
       CS__THIS.notify_type = (string)PB__OBJ.notify_type;
@@ -91,16 +91,16 @@ namespace torlato
       CS__THIS.in_out = (string)PB__OBJ.in_out;
       return CS__THIS;
     }
-    public static PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notes_details ToPB(PBWebService WEBSERVICE, notes_details CS__THIS)
+    public static torlato.c__notes_details ToPB(PBWebService WEBSERVICE, notes_details CS__THIS)
     {
-      PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notes_details PB__OBJ = (PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notes_details)WEBSERVICE.CreateObject(typeof(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notes_details));
+      torlato.c__notes_details PB__OBJ = (torlato.c__notes_details)WEBSERVICE.CreateObject(typeof(torlato.c__notes_details));
       if (CS__THIS == null)
         PB__OBJ.Null = true;
       else
         CS__THIS.ToPB(WEBSERVICE, PB__OBJ);
       return PB__OBJ;
     }
-    private  void ToPB(PBWebService WEBSERVICE, PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notes_details PB__OBJ)
+    private  void ToPB(PBWebService WEBSERVICE, torlato.c__notes_details PB__OBJ)
     {
       PB__OBJ.request_id = (Sybase.PowerBuilder.PBLong)this.request_id;
       PB__OBJ.action_id = (Sybase.PowerBuilder.PBLong)this.action_id;

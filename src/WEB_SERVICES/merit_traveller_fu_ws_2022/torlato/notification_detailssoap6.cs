@@ -20,7 +20,7 @@ namespace torlato
     public string generic_from_email;
     public notification_details()
     { }
-    public static notification_details FromPB(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notification_details PB__OBJ)
+    public static notification_details FromPB(torlato.c__notification_details PB__OBJ)
     {
       if ((((Sybase.PowerBuilder.PBStructure)PB__OBJ) == ((Sybase.PowerBuilder.PBStructure)null)) || (((Sybase.PowerBuilder.PBPowerObject)PB__OBJ).Null))
         return null;
@@ -46,16 +46,16 @@ namespace torlato
       CS__THIS.generic_from_email = (string)PB__OBJ.generic_from_email;
       return CS__THIS;
     }
-    public static PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notification_details ToPB(PBWebService WEBSERVICE, notification_details CS__THIS)
+    public static torlato.c__notification_details ToPB(PBWebService WEBSERVICE, notification_details CS__THIS)
     {
-      PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notification_details PB__OBJ = (PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notification_details)WEBSERVICE.CreateObject(typeof(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notification_details));
+      torlato.c__notification_details PB__OBJ = (torlato.c__notification_details)WEBSERVICE.CreateObject(typeof(torlato.c__notification_details));
       if (CS__THIS == null)
         PB__OBJ.Null = true;
       else
         CS__THIS.ToPB(WEBSERVICE, PB__OBJ);
       return PB__OBJ;
     }
-    private  void ToPB(PBWebService WEBSERVICE, PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__notification_details PB__OBJ)
+    private  void ToPB(PBWebService WEBSERVICE, torlato.c__notification_details PB__OBJ)
     {
       PB__OBJ.escalate_time = (Sybase.PowerBuilder.PBDateTime)this.escalate_time;
       PB__OBJ.reason_sent = (Sybase.PowerBuilder.PBString)this.reason_sent;

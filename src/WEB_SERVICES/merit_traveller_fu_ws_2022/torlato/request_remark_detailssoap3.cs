@@ -23,7 +23,7 @@ namespace torlato
     public string file_name;
     public request_remark_details()
     { }
-    public static request_remark_details FromPB(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remark_details PB__OBJ)
+    public static request_remark_details FromPB(torlato.c__request_remark_details PB__OBJ)
     {
       if ((((Sybase.PowerBuilder.PBStructure)PB__OBJ) == ((Sybase.PowerBuilder.PBStructure)null)) || (((Sybase.PowerBuilder.PBPowerObject)PB__OBJ).Null))
         return null;
@@ -43,16 +43,16 @@ namespace torlato
       CS__THIS.file_name = (string)PB__OBJ.file_name;
       return CS__THIS;
     }
-    public static PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remark_details ToPB(PBWebService WEBSERVICE, request_remark_details CS__THIS)
+    public static torlato.c__request_remark_details ToPB(PBWebService WEBSERVICE, request_remark_details CS__THIS)
     {
-      PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remark_details PB__OBJ = (PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remark_details)WEBSERVICE.CreateObject(typeof(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remark_details));
+      torlato.c__request_remark_details PB__OBJ = (torlato.c__request_remark_details)WEBSERVICE.CreateObject(typeof(torlato.c__request_remark_details));
       if (CS__THIS == null)
         PB__OBJ.Null = true;
       else
         CS__THIS.ToPB(WEBSERVICE, PB__OBJ);
       return PB__OBJ;
     }
-    private  void ToPB(PBWebService WEBSERVICE, PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remark_details PB__OBJ)
+    private  void ToPB(PBWebService WEBSERVICE, torlato.c__request_remark_details PB__OBJ)
     {
       PB__OBJ.note_type = (Sybase.PowerBuilder.PBString)this.note_type;
       PB__OBJ.note_datetime = (Sybase.PowerBuilder.PBDateTime)this.note_datetime;

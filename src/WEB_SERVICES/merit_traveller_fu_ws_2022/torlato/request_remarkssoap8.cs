@@ -13,7 +13,7 @@ namespace torlato
     public string ws_message;
     public request_remarks()
     { }
-    public static request_remarks FromPB(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remarks PB__OBJ)
+    public static request_remarks FromPB(torlato.c__request_remarks PB__OBJ)
     {
       if ((((Sybase.PowerBuilder.PBStructure)PB__OBJ) == ((Sybase.PowerBuilder.PBStructure)null)) || (((Sybase.PowerBuilder.PBPowerObject)PB__OBJ).Null))
         return null;
@@ -26,23 +26,23 @@ namespace torlato
         CS__THIS.req_remark_dets = new request_remark_details[((Sybase.PowerBuilder.PBArray)PB__OBJ.req_remark_dets).GetSize()];
         for (int CS__k = 0; CS__k < ((Sybase.PowerBuilder.PBArray)PB__OBJ.req_remark_dets).GetSize(); CS__k++)
         {
-          CS__THIS.req_remark_dets[CS__k] = request_remark_details.FromPB((PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remark_details)((Sybase.PowerBuilder.PBArray)PB__OBJ.req_remark_dets)[((Sybase.PowerBuilder.PBArray)PB__OBJ.req_remark_dets).GetLowerBound(1) + CS__k]);
+          CS__THIS.req_remark_dets[CS__k] = request_remark_details.FromPB((torlato.c__request_remark_details)((Sybase.PowerBuilder.PBArray)PB__OBJ.req_remark_dets)[((Sybase.PowerBuilder.PBArray)PB__OBJ.req_remark_dets).GetLowerBound(1) + CS__k]);
         }
       }
       CS__THIS.ws_status = (int)PB__OBJ.ws_status;
       CS__THIS.ws_message = (string)PB__OBJ.ws_message;
       return CS__THIS;
     }
-    public static PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remarks ToPB(PBWebService WEBSERVICE, request_remarks CS__THIS)
+    public static torlato.c__request_remarks ToPB(PBWebService WEBSERVICE, request_remarks CS__THIS)
     {
-      PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remarks PB__OBJ = (PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remarks)WEBSERVICE.CreateObject(typeof(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remarks));
+      torlato.c__request_remarks PB__OBJ = (torlato.c__request_remarks)WEBSERVICE.CreateObject(typeof(torlato.c__request_remarks));
       if (CS__THIS == null)
         PB__OBJ.Null = true;
       else
         CS__THIS.ToPB(WEBSERVICE, PB__OBJ);
       return PB__OBJ;
     }
-    private  void ToPB(PBWebService WEBSERVICE, PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__request_remarks PB__OBJ)
+    private  void ToPB(PBWebService WEBSERVICE, torlato.c__request_remarks PB__OBJ)
     {
       PB__OBJ.request_id = (Sybase.PowerBuilder.PBLong)this.request_id;
       if ((this.req_remark_dets == null))

@@ -19,7 +19,7 @@ namespace torlato
     public string audit_level;
     public audit_details()
     { }
-    public static audit_details FromPB(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__audit_details PB__OBJ)
+    public static audit_details FromPB(torlato.c__audit_details PB__OBJ)
     {
       if ((((Sybase.PowerBuilder.PBStructure)PB__OBJ) == ((Sybase.PowerBuilder.PBStructure)null)) || (((Sybase.PowerBuilder.PBPowerObject)PB__OBJ).Null))
         return null;
@@ -35,16 +35,16 @@ namespace torlato
       CS__THIS.audit_level = (string)PB__OBJ.audit_level;
       return CS__THIS;
     }
-    public static PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__audit_details ToPB(PBWebService WEBSERVICE, audit_details CS__THIS)
+    public static torlato.c__audit_details ToPB(PBWebService WEBSERVICE, audit_details CS__THIS)
     {
-      PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__audit_details PB__OBJ = (PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__audit_details)WEBSERVICE.CreateObject(typeof(PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__audit_details));
+      torlato.c__audit_details PB__OBJ = (torlato.c__audit_details)WEBSERVICE.CreateObject(typeof(torlato.c__audit_details));
       if (CS__THIS == null)
         PB__OBJ.Null = true;
       else
         CS__THIS.ToPB(WEBSERVICE, PB__OBJ);
       return PB__OBJ;
     }
-    private  void ToPB(PBWebService WEBSERVICE, PowerBuilder.merit_traveller_ws.merit_traveller_ws.c__audit_details PB__OBJ)
+    private  void ToPB(PBWebService WEBSERVICE, torlato.c__audit_details PB__OBJ)
     {
       PB__OBJ.audit_date = (Sybase.PowerBuilder.PBDateTime)this.audit_date;
       PB__OBJ.audit_field = (Sybase.PowerBuilder.PBString)this.audit_field;

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" Class="torlato.PBWS__ws_merit_action" %>
