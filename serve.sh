@@ -2,6 +2,7 @@
 # Builds MERIT Traveller and serves web/ on 127.0.0.1 (fastcgi-mono-server4 behind nginx).
 #   bash serve.sh start    build, start PostgreSQL and the services (port: MERIT_PORT, default 8080)
 #   bash serve.sh stop     stop the services
+#   bash serve.sh db       start PostgreSQL and create the databases (merit, propsys) from db/ where missing
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 port=${MERIT_PORT:-8080}
@@ -14,8 +15,25 @@ stop() {
 	rm -f "$run/nginx.pid" "$run/fastcgi.pid"
 }
 
+psql_admin() {
+	runuser -u postgres -- psql -v ON_ERROR_STOP=1 -qtA "$@"
+}
+
+db() {
+	pg_ctlcluster 15 main status > /dev/null 2>&1 || pg_ctlcluster 15 main start
+	[ "$(psql_admin -c "select 1 from pg_roles where rolname = 'merit'")" = 1 ] ||
+		psql_admin -c "create role merit login createdb password 'merit'"
+	for name in merit propsys; do
+		if [ "$(psql_admin -c "select 1 from pg_database where datname = '$name'")" != 1 ]; then
+			psql_admin -c "create database $name owner merit"
+			PGPASSWORD=merit psql -h 127.0.0.1 -U merit -d $name -v ON_ERROR_STOP=1 -q -f "$root/db/$name.sql"
+		fi
+	done
+}
+
 start() {
 	[ "${MERIT_NO_BUILD:-}" = 1 ] || dotnet build "$root/merit_traveller_ws.csproj" -nologo -v q
+	db
 	mkdir -p "$run"
 	stop
 	cat > "$run/nginx.conf" <<EOF
@@ -55,5 +73,6 @@ EOF
 case "${1:-start}" in
 	start) start ;;
 	stop) stop ;;
-	*) echo "usage: serve.sh start|stop" >&2; exit 2 ;;
+	db) db ;;
+	*) echo "usage: serve.sh start|stop|db" >&2; exit 2 ;;
 esac

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace torlato.tests
 {
-	[Collection("host")]
+	[Collection("merit")]
 	public class build_tests
 	{
 		[Theory]
@@ -14,7 +14,7 @@ namespace torlato.tests
 		[InlineData("ws_portal", "ws_merit_login_v5")]
 		public void each_service_describes_its_methods(string service, string method)
 		{
-			XDocument wsdl = XDocument.Parse(host.get(service + ".asmx?wsdl"));
+			XDocument wsdl = XDocument.Parse(merit.get(service + ".asmx?wsdl"));
 			XNamespace w = "http://schemas.xmlsoap.org/wsdl/";
 			Assert.Equal(service, (string)wsdl.Root.Element(w + "service").Attribute("name"));
 			Assert.Contains(wsdl.Root.Element(w + "portType").Elements(w + "operation"), o => (string)o.Attribute("name") == method);

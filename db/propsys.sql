@@ -1,0 +1,1 @@
+-- The property/rating system's database (properties, associations, aliases, attributes, animals).

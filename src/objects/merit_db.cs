@@ -1,0 +1,177 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Reflection;
+using Npgsql;
+using Sybase.PowerBuilder;
+
+namespace torlato
+{
+	// A connection to the MERIT (or property-system) database, with one transaction for the call, and what a
+	// PowerBuilder DataStore did: the rows of a query filled into a structure, or an array of structures, by column name.
+	// Query arguments are @p0, @p1, ... in the order given.
+	public class merit_db : IDisposable
+	{
+		public const string invalid_login = "Invalid user id or password";
+
+		private NpgsqlConnection connection;
+		private NpgsqlTransaction transaction;
+
+		// The officer (or portal user) that login() accepted.
+		public string responsible_code;
+		public string user_id;
+
+		public merit_db(string connection_string)
+		{
+			connection = new NpgsqlConnection(connection_string);
+			connection.Open();
+			transaction = connection.BeginTransaction();
+		}
+
+		public static merit_db merit()
+		{
+			return new merit_db(c__traveller.merit_connection);
+		}
+
+		public static merit_db propsys()
+		{
+			return new merit_db(c__traveller.propsys_connection);
+		}
+
+		public void Dispose()
+		{
+			if (transaction != null) transaction.Rollback();
+			connection.Dispose();
+		}
+
+		public void commit()
+		{
+			transaction.Commit();
+			transaction = null;
+		}
+
+		// Checks an officer's user id and password; keeps their responsible code.
+		public bool login(PBString user_id, PBString password)
+		{
+			object code = scalar("select responsible_code from officer where user_id = @p0 and password = @p1", user_id, password);
+			if (code == null) return false;
+			this.user_id = user_id;
+			responsible_code = (string)code;
+			return true;
+		}
+
+		private NpgsqlCommand command(string sql, object[] args)
+		{
+			NpgsqlCommand cmd = new NpgsqlCommand(sql, connection, transaction);
+			for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("p" + i, to_db(args[i]));
+			return cmd;
+		}
+
+		private static object to_db(object value)
+		{
+			if (value == null) return DBNull.Value;
+			if (value is PBString) return (string)(PBString)value;
+			if (value is PBLong) return (int)(PBLong)value;
+			if (value is PBInt) return (short)(PBInt)value;
+			if (value is PBDecimal) return (decimal)(PBDecimal)value;
+			if (value is PBBoolean) return (bool)(PBBoolean)value;
+			if (value is PBDateTime) return (DateTime)(PBDateTime)value;
+			if (value is PBDate) return (DateTime)(PBDate)value;
+			if (value is PBTime) return ((DateTime)(PBTime)value).TimeOfDay;
+			return value;
+		}
+
+		public DataTable select(string sql, params object[] args)
+		{
+			DataTable table = new DataTable();
+			using (NpgsqlCommand cmd = command(sql, args))
+			using (NpgsqlDataReader reader = cmd.ExecuteReader())
+				table.Load(reader);
+			return table;
+		}
+
+		// The first column of the first row, or null.
+		public object scalar(string sql, params object[] args)
+		{
+			using (NpgsqlCommand cmd = command(sql, args))
+			{
+				object value = cmd.ExecuteScalar();
+				return value == DBNull.Value ? null : value;
+			}
+		}
+
+		public int execute(string sql, params object[] args)
+		{
+			using (NpgsqlCommand cmd = command(sql, args))
+				return cmd.ExecuteNonQuery();
+		}
+
+		// Fills the structure from the first row; false when there is none.
+		public bool retrieve(PBStructure target, string sql, params object[] args)
+		{
+			DataTable table = select(sql, args);
+			if (table.Rows.Count == 0) return false;
+			fill(target, table.Rows[0]);
+			return true;
+		}
+
+		// Appends a row to the array for each row of the query: a structure filled by column name, or the first column.
+		public int retrieve(PBArray target, string sql, params object[] args)
+		{
+			DataTable table = select(sql, args);
+			int size = target.GetSize();
+			foreach (DataRow row in table.Rows)
+			{
+				object element = target[size + 1];
+				if (element is PBStructure) fill((PBStructure)element, row);
+				else element = convert(row[0], element.GetType());
+				target[++size] = element;
+			}
+			return table.Rows.Count;
+		}
+
+		// Sets each field of the structure that a column of the row names.
+		public static void fill(PBStructure target, DataRow row)
+		{
+			foreach (DataColumn column in row.Table.Columns)
+				set_field(target, column.ColumnName, row[column]);
+		}
+
+		// Sets the fields named in the first column of each row to the value in the second (settings kept as rows).
+		public static void fill_pairs(PBStructure target, DataTable rows)
+		{
+			foreach (DataRow row in rows.Rows)
+				set_field(target, Convert.ToString(row[0]), row[1]);
+		}
+
+		public static void set_field(PBStructure target, string name, object value)
+		{
+			FieldInfo field = target.GetType().GetField(name);
+			if (field == null || value == null || value == DBNull.Value || typeof(PBArray).IsAssignableFrom(field.FieldType)) return;
+			field.SetValue(target, convert(value, field.FieldType));
+		}
+
+		private static object convert(object value, Type type)
+		{
+			if (value == null || value == DBNull.Value) return Activator.CreateInstance(type);
+			if (type == typeof(PBString)) return (PBString)(value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(value, CultureInfo.InvariantCulture));
+			if (type == typeof(PBLong)) return (PBLong)Convert.ToInt32(value);
+			if (type == typeof(PBInt)) return (PBInt)Convert.ToInt16(value);
+			if (type == typeof(PBDecimal)) return (PBDecimal)Convert.ToDecimal(value);
+			if (type == typeof(PBBoolean)) return (PBBoolean)(value is bool ? (bool)value : Convert.ToString(value) == "Y");
+			if (value is TimeSpan) value = DateTime.MinValue.Add((TimeSpan)value);
+			if (type == typeof(PBDateTime)) return (PBDateTime)Convert.ToDateTime(value);
+			if (type == typeof(PBDate)) return (PBDate)Convert.ToDateTime(value);
+			if (type == typeof(PBTime)) return (PBTime)Convert.ToDateTime(value);
+			return value;
+		}
+
+		// Sets ws_status and ws_message of a result structure and answers it.
+		public static T status<T>(T result, int ws_status, string ws_message) where T : PBStructure
+		{
+			set_field(result, "ws_status", ws_status);
+			set_field(result, "ws_message", ws_message);
+			return result;
+		}
+	}
+}
