@@ -167,3 +167,392 @@ create table how_received (
 	how_received_code varchar(10) primary key,
 	how_received_name varchar(60) not null
 );
+
+-- Codes that requests and actions carry
+create table priority (
+	priority_code varchar(10) primary key,
+	priority_name varchar(60) not null
+);
+
+create table provider (
+	provider_no varchar(10) primary key,
+	provider_name varchar(100) not null,
+	address_line_1 varchar(100),
+	address_line_2 varchar(100),
+	postcode varchar(10),
+	bh_telephone varchar(30),
+	ah_telephone varchar(30),
+	fax_no varchar(30),
+	contact_name varchar(60),
+	contact_phone varchar(30),
+	contact_mobile varchar(30),
+	notify_ind char(1) not null default 'N',
+	email_address varchar(100)
+);
+
+-- The status of a request or action: 'O' open, 'C' completed, 'D' deleted, 'S' suspended.
+create table status_type (
+	status_code varchar(10) primary key,
+	status_name varchar(60) not null,
+	finalised_ind char(1) not null default 'N',
+	letter_code varchar(10),
+	log_letter char(1) not null default 'N',
+	resubmit_ind char(1) not null default 'N'
+);
+insert into status_type (status_code, status_name, finalised_ind) values
+	('O', 'Open', 'N'), ('C', 'Completed', 'Y'), ('D', 'Deleted', 'Y'), ('S', 'Suspended', 'N');
+
+-- The service/request/function catalogue (SRF). The function type carries the rules a request of that SRF follows:
+-- its due-time standard (response days/hours/minutes, which days count), count-only, default responsible officer.
+create table service_type (
+	service_code varchar(10) primary key,
+	service_name varchar(100) not null,
+	service_note text,
+	active_ind char(1) not null default 'Y',
+	wb_ind char(1) not null default 'N',
+	service_auto_help_notes char(1) not null default 'N'
+);
+
+create table request_type (
+	service_code varchar(10) not null references service_type,
+	request_code varchar(10) not null,
+	request_name varchar(100) not null,
+	request_note text,
+	active_ind char(1) not null default 'Y',
+	wb_ind char(1) not null default 'N',
+	request_auto_help_notes char(1) not null default 'N',
+	primary key (service_code, request_code)
+);
+
+create table function_type (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	function_name varchar(100) not null,
+	function_note text,
+	count_only char(1) not null default 'N',
+	priority varchar(10),
+	response_days integer not null default 0,
+	response_hrs integer not null default 0,
+	response_mins integer not null default 0,
+	include_sat char(1) not null default 'N',
+	include_sun char(1) not null default 'N',
+	include_holiday char(1) not null default 'N',
+	include_sholiday char(1) not null default 'N',
+	cal_code varchar(10),
+	weekend_ind char(1),
+	provider varchar(10),
+	responsible_code varchar(10),
+	esc_officer varchar(10),
+	insurance_officer varchar(10),
+	customer_notify char(1) not null default 'N',
+	email_notify_subject varchar(200),
+	email_notify_message text,
+	sms_notify_message varchar(500),
+	active_ind char(1) not null default 'Y',
+	wb_ind char(1) not null default 'N',
+	oride_ind char(1) not null default 'N',
+	function_auto_help_notes char(1) not null default 'N',
+	primary key (service_code, request_code, function_code),
+	foreign key (service_code, request_code) references request_type
+);
+
+-- The SRFs a role may use.
+create table role_srf (
+	role_code varchar(10) not null references role,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	primary key (role_code, service_code, request_code, function_code),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- The actions an SRF's requests may be given (assign_code), with their due-time standard.
+create table action_required (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	assign_code varchar(10) not null,
+	assign_name varchar(100) not null,
+	priority_code varchar(10),
+	action_format varchar(10),
+	response_days integer not null default 0,
+	response_hrs integer not null default 0,
+	active_ind char(1) not null default 'Y',
+	allow_man_ind char(1) not null default 'Y',
+	primary key (service_code, request_code, function_code, assign_code),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- The outcomes an action may be completed with (action_code); outcome_finalised 'Y' finalises the request.
+create table action_completed (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	assign_code varchar(10) not null,
+	action_code varchar(10) not null,
+	action_name varchar(100) not null,
+	active_ind char(1) not null default 'Y',
+	status_code varchar(10) not null default 'C',
+	outcome_finalised char(1) not null default 'N',
+	resubmit char(1) not null default 'N',
+	note_ind char(1) not null default 'N',
+	primary key (service_code, request_code, function_code, assign_code, action_code),
+	foreign key (service_code, request_code, function_code, assign_code) references action_required
+);
+
+-- An SRF's workflow: steps with after_position_no 0 start with the request; a step follows the completion of the
+-- step at after_position_no (with the outcome how_triggered_outcome, or any outcome when it is null).
+create table workflow (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	position_no integer not null,
+	after_position_no integer not null default 0,
+	assign_code varchar(10) not null,
+	officer varchar(10),
+	how_triggered_outcome varchar(10),
+	response_days integer,
+	response_hrs integer,
+	notify_officer char(1) not null default 'N',
+	notify_customer char(1) not null default 'N',
+	primary key (service_code, request_code, function_code, position_no),
+	foreign key (service_code, request_code, function_code, assign_code) references action_required
+);
+
+-- Customers (names), addresses and facilities
+create table names (
+	name_id serial primary key,
+	surname varchar(60),
+	given_names varchar(60),
+	initials varchar(10),
+	pref_title varchar(20),
+	telephone varchar(30),
+	work_phone varchar(30),
+	mobile_no varchar(30),
+	fax_no varchar(30),
+	email_address varchar(100),
+	company_name varchar(100),
+	name_type varchar(10),
+	name_ctr integer not null default 0
+);
+
+create table address (
+	address_id serial primary key,
+	house_number varchar(20),
+	house_suffix varchar(10),
+	street_name varchar(60),
+	street_type varchar(20),
+	locality varchar(60),
+	postcode varchar(10),
+	property_no varchar(20),
+	gis_x_coord varchar(30),
+	gis_y_coord varchar(30),
+	address_ctr integer not null default 0,
+	melway_map varchar(10),
+	melway_ref varchar(10),
+	address_type varchar(10),
+	address_desc varchar(200),
+	confidential char(1) not null default 'N',
+	area_group varchar(10),
+	municipality varchar(60),
+	road_type varchar(30),
+	road_responsibility varchar(60),
+	street_id integer
+);
+
+-- The addresses of a name.
+create table name_address (
+	name_id integer not null references names,
+	address_id integer not null references address,
+	address_type varchar(10),
+	primary key (name_id, address_id)
+);
+
+create table facility (
+	facility_id serial primary key,
+	facility_name varchar(100) not null,
+	facility_desc varchar(200),
+	facility_no varchar(20),
+	facility_type varchar(10),
+	address_id integer references address,
+	officer varchar(10),
+	active_ind char(1) not null default 'Y'
+);
+
+-- Requests. status_code as status_type; finalised_ind 'Y' once completed or deleted; allocated_ind 'N' while a
+-- request submitted on the web waits to be allocated (it has no actions until then).
+create table request (
+	request_id integer primary key,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	request_type_code varchar(10),
+	request_datetime timestamp not null default now(),
+	due_datetime timestamp,
+	status_code varchar(10) not null default 'O' references status_type,
+	status_datetime timestamp not null default now(),
+	finalised_ind char(1) not null default 'N',
+	outcome_code varchar(10),
+	in_time_ind char(1),
+	escalated_ind char(1) not null default 'N',
+	count_only char(1) not null default 'N',
+	allocated_ind char(1) not null default 'Y',
+	division_code varchar(10),
+	department_code varchar(10),
+	provider_code varchar(10),
+	centre_code varchar(10),
+	priority_code varchar(10),
+	how_received_code varchar(10),
+	refer_no varchar(30),
+	officer_responsible_code varchar(10),
+	input_by_code varchar(10),
+	input_datetime timestamp not null default now(),
+	request_description text,
+	request_instruction text,
+	notify_customer_ind char(1) not null default 'N',
+	facility_id integer references facility,
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- A request's customers, with the name type they have on it.
+create table request_name (
+	request_id integer not null references request,
+	name_id integer not null references names,
+	name_type varchar(10),
+	primary key (request_id, name_id)
+);
+
+-- A request's addresses; name_id ties an address to one of the request's customers (the cross-reference).
+create table request_address (
+	request_id integer not null references request,
+	address_id integer not null references address,
+	address_type varchar(10),
+	name_id integer,
+	primary key (request_id, address_id)
+);
+
+create table request_point (
+	request_id integer not null references request,
+	point_no integer not null,
+	x_coord varchar(30),
+	y_coord varchar(30),
+	nearest_addr varchar(200),
+	point_desc varchar(200),
+	primary key (request_id, point_no)
+);
+
+create table request_facility (
+	request_id integer not null references request,
+	facility_id integer not null references facility,
+	primary key (request_id, facility_id)
+);
+
+-- Officers picked for the workflow's ad-hoc steps when the request was created.
+create table request_adhoc_officer (
+	request_id integer not null references request,
+	position_no integer not null,
+	action_reqd varchar(10),
+	officer varchar(10) not null references officer,
+	primary key (request_id, position_no)
+);
+
+-- Actions: the steps of a request's workflow. status_code as status_type.
+create table action (
+	action_id serial primary key,
+	request_id integer not null references request,
+	position_no integer not null default 0,
+	after_pos_no integer not null default 0,
+	action_required varchar(10) not null,
+	action_officer_code varchar(10) references officer,
+	assign_datetime timestamp not null default now(),
+	due_datetime timestamp,
+	outcome_datetime timestamp,
+	outcome_code varchar(10),
+	status_code varchar(10) not null default 'O' references status_type,
+	finalised_ind char(1) not null default 'N',
+	priority_code varchar(10),
+	in_time_ind char(1),
+	escalated_ind char(1) not null default 'N',
+	escalation_officer varchar(10),
+	escalation_date timestamp,
+	reason_assigned varchar(200),
+	resubmit_datetime timestamp,
+	prompt_datetime timestamp
+);
+
+-- Reassignments of a request's responsible officer (action_id null) or an action's officer.
+create table reassign (
+	reassign_id serial primary key,
+	request_id integer not null references request,
+	action_id integer,
+	change_date timestamp not null default now(),
+	change_officer varchar(10),
+	reassign_type varchar(10),
+	reassign_code varchar(10),
+	old_responsible varchar(10),
+	new_responsible varchar(10),
+	comments text,
+	active_ind char(1) not null default 'Y'
+);
+
+-- The audit of changes to requests (audit_type 'R', a_id the request) and actions ('A', a_id the action).
+create table audit_details (
+	audit_id serial primary key,
+	audit_type char(1) not null,
+	a_id integer not null,
+	request_id integer,
+	audit_date timestamp not null default now(),
+	audit_field varchar(60),
+	audit_operation varchar(20),
+	before_data text,
+	after_data text,
+	audit_officer varchar(10),
+	audit_description text,
+	audit_level varchar(10)
+);
+
+-- Remarks: comments (note_class 'C'), notes ('N'), attachments ('F') and customer communications ('M') kept on
+-- a request or action, and notes on a name or address (valid from_date to to_date).
+create table remark (
+	note_id serial primary key,
+	note_class varchar(2) not null,
+	request_id integer,
+	action_id integer,
+	name_id integer,
+	address_id integer,
+	note_type varchar(30),
+	sub_type varchar(30),
+	note_code varchar(30),
+	note_datetime timestamp not null default now(),
+	officer varchar(10),
+	comment text,
+	description text,
+	file_name varchar(260),
+	document_path varchar(500),
+	sent_to varchar(200),
+	sent_by varchar(60),
+	in_out varchar(3),
+	from_date timestamp,
+	to_date timestamp,
+	active_ind char(1) not null default 'Y'
+);
+
+-- Every notification sent (mail or SMS) about a request or action, to an officer or a customer.
+create table notification (
+	notification_id serial primary key,
+	request_id integer,
+	action_id integer,
+	name_id integer,
+	escalate_time timestamp not null default now(),
+	notify_type varchar(10) not null default 'EMAIL',
+	officer_type varchar(10),
+	officer_type_code varchar(10),
+	sent_to varchar(200),
+	sent_by varchar(60),
+	reason_sent varchar(200),
+	subject varchar(200),
+	comments text,
+	auto_ind char(1) not null default 'N',
+	attachments text
+);

@@ -99,6 +99,30 @@ namespace torlato.tests
 			}
 		}
 
+		// An SRF (service code, request "R", function "F", due in 5 days) with a two-step workflow for the test officer:
+		// INSP (position 1) then, on its completion, FIX (position 2); outcome DONE, which finalises the request after FIX.
+		public static void srf(string service_code)
+		{
+			sql("insert into service_type (service_code, service_name) values (@p0, @p0 || ' service')", service_code);
+			sql("insert into request_type (service_code, request_code, request_name) values (@p0, 'R', @p0 || ' request')", service_code);
+			sql("insert into function_type (service_code, request_code, function_code, function_name, response_days) values (@p0, 'R', 'F', @p0 || ' function', 5)", service_code);
+			sql("insert into action_required (service_code, request_code, function_code, assign_code, assign_name) values (@p0, 'R', 'F', 'INSP', 'Inspect'), (@p0, 'R', 'F', 'FIX', 'Fix')", service_code);
+			sql("insert into action_completed (service_code, request_code, function_code, assign_code, action_code, action_name, outcome_finalised) " +
+				"values (@p0, 'R', 'F', 'INSP', 'DONE', 'Done', 'N'), (@p0, 'R', 'F', 'FIX', 'DONE', 'Done', 'Y')", service_code);
+			sql("insert into workflow (service_code, request_code, function_code, position_no, after_position_no, assign_code, officer) " +
+				"values (@p0, 'R', 'F', 1, 0, 'INSP', @p1), (@p0, 'R', 'F', 2, 1, 'FIX', @p1)", service_code, officer);
+		}
+
+		// A request of that SRF, responsible the test officer, with its first action (INSP) open; answers its id.
+		public static int request(string service_code, string description)
+		{
+			int request_id = Convert.ToInt32(scalar("select coalesce(max(request_id), 0) + 1 from request"));
+			sql("insert into request (request_id, service_code, request_code, function_code, due_datetime, officer_responsible_code, input_by_code, request_description) " +
+				"values (@p0, @p1, 'R', 'F', now() + interval '5 days', @p2, @p2, @p3)", request_id, service_code, officer, description);
+			sql("insert into action (request_id, position_no, action_required, action_officer_code, due_datetime) values (@p0, 1, 'INSP', @p1, now() + interval '5 days')", request_id, officer);
+			return request_id;
+		}
+
 		// Runs SQL on the test's property-system database.
 		public static int prop_sql(string sql, params object[] args)
 		{

@@ -166,6 +166,37 @@ namespace torlato
 			return value;
 		}
 
+		// Writes a change of a request (audit_type "R", a_id the request) or an action ("A", a_id the action) to the audit.
+		public void audit(string audit_type, int a_id, int request_id, string audit_field, string audit_operation, object before_data, object after_data, string audit_description)
+		{
+			execute("insert into audit_details (audit_type, a_id, request_id, audit_field, audit_operation, before_data, after_data, audit_officer, audit_description) " +
+				"values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)", audit_type, a_id, request_id, audit_field, audit_operation,
+				before_data == null ? null : Convert.ToString(to_db(before_data), CultureInfo.InvariantCulture),
+				after_data == null ? null : Convert.ToString(to_db(after_data), CultureInfo.InvariantCulture), responsible_code, audit_description);
+		}
+
+		// Keeps the caller's comment in the remarks of a request (action_id 0) or an action; a blank comment is not kept.
+		public void comment(int request_id, int action_id, string comment)
+		{
+			if (comment == null || comment.Trim() == "") return;
+			execute("insert into remark (note_class, request_id, action_id, note_type, officer, comment) values ('C', @p0, @p1, 'Comment', @p2, @p3)",
+				request_id, action_id == 0 ? (object)null : action_id, responsible_code, comment);
+		}
+
+		// Mails an officer (officer_type "O", code the responsible code) or a customer ("C", code the name id) about a
+		// request or action, and records the notification; answers false when there is no address to send to.
+		public bool notify(int request_id, int action_id, string officer_type, string code, string subject, string body, string reason)
+		{
+			string email = (string)scalar(officer_type == "C" ? "select email_address from names where name_id = @p0::integer" :
+				"select email_address from officer where responsible_code = @p0", code);
+			if (email == null || email.Trim() == "") return false;
+			c__traveller.send_mail(email, subject, body, null);
+			execute("insert into notification (request_id, action_id, name_id, officer_type, officer_type_code, sent_to, sent_by, reason_sent, subject, comments) " +
+				"values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)", request_id == 0 ? (object)null : request_id, action_id == 0 ? (object)null : action_id,
+				officer_type == "C" ? (object)int.Parse(code) : null, officer_type, code, email, responsible_code, reason, subject, body);
+			return true;
+		}
+
 		// Sets ws_status and ws_message of a result structure and answers it.
 		public static T status<T>(T result, int ws_status, string ws_message) where T : PBStructure
 		{
