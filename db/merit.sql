@@ -257,6 +257,24 @@ create table function_type (
 	foreign key (service_code, request_code) references request_type
 );
 
+-- The request fields an SRF makes mandatory: 'Y' in the column named for the field.
+create table srf_mandatory (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	surname char(1) not null default 'N', given_name char(1) not null default 'N', initials char(1) not null default 'N',
+	pref_title char(1) not null default 'N', telephone char(1) not null default 'N', work_phone char(1) not null default 'N',
+	mobile_no char(1) not null default 'N', fax char(1) not null default 'N', email_address char(1) not null default 'N',
+	name_type char(1) not null default 'N', company_name char(1) not null default 'N', refer_no char(1) not null default 'N',
+	house_no char(1) not null default 'N', house_suffix char(1) not null default 'N', street_name char(1) not null default 'N',
+	street_type char(1) not null default 'N', locality char(1) not null default 'N', request_type char(1) not null default 'N',
+	request_description char(1) not null default 'N', address_description char(1) not null default 'N',
+	location_address char(1) not null default 'N', customer_address char(1) not null default 'N', facility char(1) not null default 'N',
+	need_function char(1) not null default 'N',
+	primary key (service_code, request_code, function_code),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
 -- The SRFs a role may use.
 create table role_srf (
 	role_code varchar(10) not null references role,
