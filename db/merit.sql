@@ -574,3 +574,14 @@ create table notification (
 	auto_ind char(1) not null default 'N',
 	attachments text
 );
+
+-- Customers registered on the portal: a MERIT name, the user id they sign in with and their password.
+create table portal_user (
+	user_id varchar(100) primary key,
+	password varchar(100) not null,
+	name_id integer not null references names,
+	security_question integer,
+	security_quest_answer varchar(200),
+	pw_reset_ind char(1) not null default 'N',
+	registered_date timestamp not null default now()
+);

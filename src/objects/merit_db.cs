@@ -17,9 +17,10 @@ namespace torlato
 		private NpgsqlConnection connection;
 		private NpgsqlTransaction transaction;
 
-		// The officer (or portal user) that login() accepted.
+		// The officer that login() accepted, or the portal customer that portal_login() accepted.
 		public string responsible_code;
 		public string user_id;
+		public int name_id;
 
 		public merit_db(string connection_string)
 		{
@@ -57,6 +58,16 @@ namespace torlato
 			if (code == null) return false;
 			this.user_id = user_id;
 			responsible_code = (string)code;
+			return true;
+		}
+
+		// Checks a portal customer's user id and password; keeps their user id and name id.
+		public bool portal_login(PBString user_id, PBString password)
+		{
+			object id = scalar("select name_id from portal_user where user_id = @p0 and password = @p1", user_id, password);
+			if (id == null) return false;
+			this.user_id = user_id;
+			name_id = (int)id;
 			return true;
 		}
 
