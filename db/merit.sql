@@ -41,6 +41,7 @@ create table officer (
 	def_address_type varchar(10),
 	def_location_type varchar(10),
 	search_prop_no char(1) not null default 'N',
+	adhoc_ind char(1) not null default 'N',
 	edms_user_id varchar(60),
 	edms_password varchar(100)
 );
@@ -584,4 +585,114 @@ create table portal_user (
 	security_quest_answer varchar(200),
 	pw_reset_ind char(1) not null default 'N',
 	registered_date timestamp not null default now()
+);
+
+-- codes (issue 5): the code tables of the drop-downs and look-ups
+create table address_type (
+	address_type varchar(10) primary key,
+	address_type_desc varchar(60) not null
+);
+
+-- input_add 'Y' when a name of that type may be added on input.
+create table name_type (
+	name_type varchar(10) primary key,
+	name_type_desc varchar(60) not null,
+	input_add char(1) not null default 'Y'
+);
+
+create table locality (
+	locality_code varchar(10) primary key,
+	locality_name varchar(60) not null,
+	postcode varchar(10)
+);
+
+create table street (
+	street_code varchar(10) primary key,
+	street_name varchar(60) not null
+);
+
+create table street_type (
+	street_type_code varchar(10) primary key,
+	street_type_name varchar(30) not null
+);
+
+-- A street (of a type) in a locality, with its odd and even house number ranges.
+create table street_segment (
+	street_id integer primary key,
+	street_code varchar(10) not null references street,
+	type_code varchar(10) references street_type,
+	locality_code varchar(10) references locality,
+	range_odd_low integer, range_odd_high integer, range_even_low integer, range_even_high integer,
+	municipality_code varchar(10),
+	melway_map varchar(10),
+	melway_ref varchar(10),
+	group_code varchar(10),
+	road_type_code varchar(10),
+	road_resp_code varchar(10)
+);
+
+create table window_type (
+	window_type varchar(10) primary key,
+	description varchar(60) not null
+);
+
+create table facility_type (
+	facility_type_code varchar(10) primary key,
+	facility_type_name varchar(60) not null
+);
+
+-- The kinds a request may be of (request.request_type_code).
+create table req_type (
+	req_type_code varchar(10) primary key,
+	req_type_name varchar(60) not null
+);
+
+-- The keywords that find an SRF.
+create table keyword (
+	keyword varchar(60) not null,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	primary key (keyword, service_code, request_code, function_code),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- Closure codes (other stats): each counts its SRFs (closure_code_srf) when a call is closed with it.
+create table closure_code (
+	other_stats_code varchar(10) primary key,
+	other_stats_desc varchar(100) not null
+);
+
+create table closure_code_srf (
+	other_stats_code varchar(10) not null references closure_code,
+	order_no integer not null default 0,
+	quick_description varchar(100),
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	primary key (other_stats_code, service_code, request_code, function_code),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- The SRFs offered as quick requests, in order_no order.
+create table quick_request (
+	order_no integer not null default 0,
+	quick_description varchar(100) not null,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	primary key (service_code, request_code, function_code),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+create table std_letter (
+	document_title varchar(100) primary key,
+	document_path varchar(500) not null
+);
+
+-- The values of the UDF drop-downs, by look-up type.
+create table udf_ddlb (
+	look_type varchar(30) not null,
+	look_value varchar(100) not null,
+	primary key (look_type, look_value)
 );
