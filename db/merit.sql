@@ -63,7 +63,9 @@ create table officer_options (
 	reqlist_open_background varchar(20), reqlist_close_background varchar(20), reqlist_odue_background varchar(20),
 	reqlist_esc_background varchar(20), reqlist_susp_background varchar(20),
 	actband_open varchar(20), actband_close varchar(20), actband_odue varchar(20), actband_susp varchar(20), actband_esc varchar(20),
-	reqband_open varchar(20), reqband_close varchar(20), reqband_odue varchar(20), reqband_susp varchar(20), reqband_esc varchar(20)
+	reqband_open varchar(20), reqband_close varchar(20), reqband_odue varchar(20), reqband_susp varchar(20), reqband_esc varchar(20),
+	double_click_open char(1), name_format varchar(10), status_format varchar(10), grey_closed char(1), show_tooltips char(1), mail_client_type varchar(20),
+	new_mail_ind char(1), new_if_i_add char(1), new_if_assigned char(1), new_filter_no integer, ass_mail_id char(1), ass_if_i_ass char(1), ass_filter_no integer, esc_mail_ind char(1), esc_if_i_ass char(1), esc_filter_no integer
 );
 
 create table role (
@@ -584,4 +586,65 @@ create table portal_user (
 	security_quest_answer varchar(200),
 	pw_reset_ind char(1) not null default 'N',
 	registered_date timestamp not null default now()
+);
+
+-- preferences (issue 4)
+-- An officer's own settings are columns of officer and officer_options; officer.status_ind is 'A' active, 'I' inactive.
+-- An officer's saved in-tray filters: filter_type 'R' requests, 'A' actions; filter_share 'Y' shares it with the data group group_code.
+-- The default filters are officer_options' def_req_filter_code and def_act_filter_code.
+create table officer_filter (
+	filter_no serial primary key,
+	responsible_code varchar(10) not null references officer,
+	filter_type char(1) not null,
+	filter_name varchar(60) not null,
+	filter_share char(1) not null default 'N',
+	filter_data text,
+	group_code varchar(10),
+	at_runtime char(1) not null default 'N'
+);
+
+-- An officer's in-tray displays (window_type the in-tray type): its initial filter and the order of its columns, by number.
+create table user_display (
+	responsible_code varchar(10) not null references officer,
+	window_type varchar(30) not null,
+	init_filter_no integer,
+	fld_no_01 varchar(10), fld_no_02 varchar(10), fld_no_03 varchar(10), fld_no_04 varchar(10), fld_no_05 varchar(10), fld_no_06 varchar(10), fld_no_07 varchar(10), fld_no_08 varchar(10), fld_no_09 varchar(10), fld_no_10 varchar(10),
+	fld_no_11 varchar(10), fld_no_12 varchar(10), fld_no_13 varchar(10), fld_no_14 varchar(10), fld_no_15 varchar(10), fld_no_16 varchar(10), fld_no_17 varchar(10), fld_no_18 varchar(10), fld_no_19 varchar(10), fld_no_20 varchar(10),
+	fld_no_21 varchar(10), fld_no_22 varchar(10), fld_no_23 varchar(10), fld_no_24 varchar(10), fld_no_25 varchar(10), fld_no_26 varchar(10), fld_no_27 varchar(10), fld_no_28 varchar(10), fld_no_29 varchar(10), fld_no_30 varchar(10),
+	fld_no_31 varchar(10), fld_no_32 varchar(10), fld_no_33 varchar(10), fld_no_34 varchar(10), fld_no_35 varchar(10), fld_no_36 varchar(10), fld_no_37 varchar(10), fld_no_38 varchar(10), fld_no_39 varchar(10), fld_no_40 varchar(10),
+	fld_no_41 varchar(10), fld_no_42 varchar(10), fld_no_43 varchar(10), fld_no_44 varchar(10), fld_no_45 varchar(10), fld_no_46 varchar(10), fld_no_47 varchar(10), fld_no_48 varchar(10), fld_no_49 varchar(10), fld_no_50 varchar(10),
+	primary key (responsible_code, window_type)
+);
+
+-- The columns an in-tray may show, by number.
+create table intray_column (
+	intray_type varchar(30) not null,
+	fld_no varchar(10) not null,
+	fld_name varchar(60) not null,
+	primary key (intray_type, fld_no)
+);
+
+-- An officer's bookmarks: a name and the address it links to.
+create table officer_bookmark (
+	bookmark_id serial primary key,
+	responsible_code varchar(10) not null references officer,
+	bookmark_name varchar(100) not null,
+	bookmark_data varchar(500) not null
+);
+
+-- An officer's session settings: the input date, how received and centre that new requests start with.
+create table session_setting (
+	responsible_code varchar(10) primary key references officer,
+	input_datetime timestamp,
+	how_received varchar(10),
+	centre varchar(10)
+);
+
+-- Who viewed a request (mode 'R', id the request) or an action ('A', id the action), and when.
+create table viewed_by (
+	viewed_id serial primary key,
+	mode char(1) not null,
+	id integer not null,
+	responsible_code varchar(10) not null references officer,
+	viewed_date timestamp not null default now()
 );

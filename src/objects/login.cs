@@ -244,8 +244,10 @@ namespace torlato
 			db.retrieve(result, "select o.available_ind, o.avail_from as unavailable_from, o.avail_to as unavailable_to, " +
 				"o.alternate_officer as alternate_officer_code, trim(a.given_names || ' ' || a.surname) as alternate_officer_name, " +
 				"o.initial_screen as start_screen, o.default_role as role_code, r.role_name, p.colour_theme, p.def_req_filter_code, " +
-				"p.def_act_filter_code, p.req_dets_bef_sum, p.tablet_view, p.session_timeout, p.start_screen_code, p.rpt_list_min_row, p.launch_browser " +
+				"p.def_act_filter_code, p.req_dets_bef_sum, p.tablet_view, p.session_timeout, p.start_screen_code, p.rpt_list_min_row, p.launch_browser, " +
+				"fr.filter_name as def_req_filter_name, fa.filter_name as def_act_filter_name " +
 				"from officer o left join officer_options p on p.responsible_code = o.responsible_code " +
+				"left join officer_filter fr on fr.filter_no = p.def_req_filter_code left join officer_filter fa on fa.filter_no = p.def_act_filter_code " +
 				"left join officer a on a.responsible_code = o.alternate_officer left join role r on r.role_code = o.default_role " +
 				"where o.responsible_code = @p0", db.responsible_code);
 		}
