@@ -504,7 +504,6 @@ create table reassign (
 	reassign_id serial primary key,
 	request_id integer not null references request,
 	action_id integer,
-	change_date timestamp not null default now(),
 	change_officer varchar(10),
 	reassign_type varchar(10),
 	reassign_code varchar(10),
@@ -584,4 +583,180 @@ create table portal_user (
 	security_quest_answer varchar(200),
 	pw_reset_ind char(1) not null default 'N',
 	registered_date timestamp not null default now()
+);
+
+-- directories (issue 25)
+-- The community directory's codes: code_type 'CATEGORY', 'AUDIENCE', 'ORGANISATION' or 'LANGUAGE'; keywords belong to a category.
+create table com_dir_code (
+	code_type varchar(20) not null,
+	code_code varchar(20) not null,
+	code_desc varchar(100) not null,
+	primary key (code_type, code_code)
+);
+
+create table com_dir_keyword (
+	com_keyword_id varchar(20) primary key,
+	com_keyword_cat_code varchar(20) not null,
+	com_keyword varchar(100) not null
+);
+
+-- A community directory entry, one row per version: cd_status 'A' the approved (published) version, 'P' a change
+-- waiting for approval. finalised_ind 'Y' once withdrawn. name_id the portal customer who last submitted it.
+create table com_directory (
+	com_dir_guid varchar(40) not null,
+	cd_status char(1) not null,
+	finalised_ind char(1) not null default 'N',
+	name_id integer references names,
+	organisation_name varchar(200),
+	service_name varchar(200),
+	organise_type varchar(20),
+	audience_type varchar(20),
+	list_desc text,
+	hrs_of_op varchar(200),
+	loc_addr_txt varchar(200),
+	locality_code varchar(60),
+	po_addr_ind char(1),
+	po_addr_txt varchar(200),
+	facebook_txt varchar(200),
+	twitter_txt varchar(200),
+	contact_name varchar(100),
+	position_txt varchar(100),
+	email_addr varchar(100),
+	phone_no varchar(30),
+	mobile_no varchar(30),
+	fax_no varchar(30),
+	service_area varchar(60),
+	free_ind char(1),
+	service_amt numeric(12,2),
+	service_cost varchar(200),
+	referral_desc text,
+	eligibility_desc text,
+	waiting_list_ind char(1),
+	volunteer_op_ind char(1),
+	wchair_acc_ind char(1),
+	pub_trans_acc_ind char(1),
+	affiliate_txt varchar(200),
+	agm_desc varchar(200),
+	more_info_desc text,
+	comment_txt text,
+	meet_addr_ind char(1),
+	meet_addr_txt varchar(200),
+	website_txt varchar(200),
+	involvement text,
+	primary key (com_dir_guid, cd_status)
+);
+
+-- The categories, languages (code_type of com_dir_code) and keywords ('KEYWORD', a com_keyword_id) of an entry's version.
+create table com_dir_link (
+	com_dir_guid varchar(40) not null,
+	cd_status char(1) not null,
+	link_type varchar(20) not null,
+	link_code varchar(20) not null,
+	primary key (com_dir_guid, cd_status, link_type, link_code),
+	foreign key (com_dir_guid, cd_status) references com_directory on delete cascade
+);
+
+create table com_dir_contact (
+	com_dir_guid varchar(40) not null,
+	cd_status char(1) not null,
+	contact_no integer not null,
+	contact_name varchar(100),
+	position_txt varchar(100),
+	email_addr varchar(100),
+	phone_no varchar(30),
+	mobile_no varchar(30),
+	fax_no varchar(30),
+	private_ind char(1),
+	active_ind char(1),
+	primary key (com_dir_guid, cd_status, contact_no),
+	foreign key (com_dir_guid, cd_status) references com_directory on delete cascade
+);
+
+create table bus_category (
+	bus_cat_code varchar(20) primary key,
+	bus_cat_level1 varchar(100) not null,
+	bus_cat_level2 varchar(100),
+	bus_cat_level3 varchar(100),
+	active_ind char(1) not null default 'Y'
+);
+
+-- A business of the business directory (a MERIT name) with its current listing. status_ind 'P' new, waiting for
+-- approval; 'C' changes waiting for approval; 'A' approved; 'W' withdrawn.
+create table business (
+	name_id integer primary key references names,
+	status_ind char(1) not null default 'P',
+	bus_heard varchar(200),
+	po_addr_1 varchar(100), po_addr_2 varchar(100), po_suburb varchar(60), po_pcode varchar(10),
+	web_url varchar(200), service_desc text, company_desc text,
+	category_1 varchar(20), category_2 varchar(20), category_3 varchar(20), category_4 varchar(20),
+	pay_cash char(1), pay_cheque char(1), pay_eftpos char(1), pay_visa char(1), pay_master char(1), pay_amex char(1), pay_bpay char(1), pay_ppal char(1),
+	business_logo varchar(260), ebulletin_ind char(1), search_string varchar(200)
+);
+
+-- A business's changes waiting for approval: its listing and its name's details as they will become.
+create table business_change (
+	name_id integer primary key references business,
+	po_addr_1 varchar(100), po_addr_2 varchar(100), po_suburb varchar(60), po_pcode varchar(10),
+	web_url varchar(200), service_desc text, company_desc text,
+	category_1 varchar(20), category_2 varchar(20), category_3 varchar(20), category_4 varchar(20),
+	pay_cash char(1), pay_cheque char(1), pay_eftpos char(1), pay_visa char(1), pay_master char(1), pay_amex char(1), pay_bpay char(1), pay_ppal char(1),
+	business_logo varchar(260), ebulletin_ind char(1), search_string varchar(200),
+	company_name varchar(100), telephone varchar(30), email_address varchar(100), surname varchar(60), given_names varchar(60), mobile_no varchar(30)
+);
+
+-- Mailing lists (newsletters) and the e-mail addresses subscribed to them.
+create table newsletter (
+	newsletter_id varchar(20) primary key,
+	newsletter_name varchar(100) not null,
+	active_ind char(1) not null default 'Y'
+);
+
+create table subscription (
+	email_address varchar(100) not null,
+	newsletter_id varchar(20) not null references newsletter,
+	primary key (email_address, newsletter_id)
+);
+
+-- Knowledge kept from requests (the portal's knowledge), by category and SRF.
+create table knowledge_category (
+	category_id serial primary key,
+	category_txt varchar(100) not null
+);
+
+create table knowledge (
+	knowledge_id serial primary key,
+	category_id integer references knowledge_category,
+	helpnotes text not null,
+	note_type varchar(30),
+	know_created_by varchar(100),
+	know_created_date timestamp not null default now(),
+	request_id integer references request,
+	action_id integer references action,
+	know_actn_reqd varchar(10),
+	know_actn_comp varchar(10),
+	service_code varchar(10),
+	request_code varchar(10),
+	function_code varchar(10)
+);
+
+-- The knowledge base's articles, a tree under step 0 (the top), and the SRFs each article links to.
+create table kbase_step (
+	step_no integer primary key,
+	parent_step integer not null default 0,
+	order_no integer not null default 0,
+	step_name varchar(100) not null,
+	head_txt varchar(200),
+	top_txt text,
+	bottom_txt text,
+	url varchar(500),
+	doc varchar(260)
+);
+
+create table kbase_srf (
+	step_no integer not null references kbase_step,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	primary key (step_no, service_code, request_code, function_code),
+	foreign key (service_code, request_code, function_code) references function_type
 );
