@@ -334,6 +334,7 @@ create table workflow (
 	response_hrs integer,
 	notify_officer char(1) not null default 'N',
 	notify_customer char(1) not null default 'N',
+	prompt_for_time char(1) not null default 'N',
 	primary key (service_code, request_code, function_code, position_no),
 	foreign key (service_code, request_code, function_code, assign_code) references action_required
 );
@@ -496,7 +497,9 @@ create table action (
 	escalation_date timestamp,
 	reason_assigned varchar(200),
 	resubmit_datetime timestamp,
-	prompt_datetime timestamp
+	prompt_datetime timestamp,
+	suspend_from timestamp, suspend_to timestamp,
+	udf_values varchar(500)
 );
 
 -- Reassignments of a request's responsible officer (action_id null) or an action's officer.
@@ -585,3 +588,27 @@ create table portal_user (
 	pw_reset_ind char(1) not null default 'N',
 	registered_date timestamp not null default now()
 );
+
+-- action_complete (issue 15)
+-- The holidays of a calendar (cal_code as function_type.cal_code and officer.calendar_code): holiday_type 'P' public,
+-- 'S' school, from date_from to date_to. Due dates count them only where the SRF includes them.
+create table holiday (
+	cal_code varchar(10) not null,
+	holiday_type char(1) not null,
+	date_from date not null,
+	date_to date not null,
+	holiday_name varchar(60),
+	primary key (cal_code, holiday_type, date_from)
+);
+insert into holiday (cal_code, holiday_type, date_from, date_to, holiday_name) values
+	('VIC', 'P', '2025-01-01', '2025-01-01', 'New Year''s Day'), ('VIC', 'P', '2025-01-27', '2025-01-27', 'Australia Day'),
+	('VIC', 'P', '2025-03-10', '2025-03-10', 'Labour Day'), ('VIC', 'P', '2025-04-18', '2025-04-21', 'Easter'),
+	('VIC', 'P', '2025-04-25', '2025-04-25', 'ANZAC Day'), ('VIC', 'P', '2025-06-09', '2025-06-09', 'King''s Birthday'),
+	('VIC', 'P', '2025-09-26', '2025-09-26', 'AFL Grand Final Friday'), ('VIC', 'P', '2025-11-04', '2025-11-04', 'Melbourne Cup'),
+	('VIC', 'P', '2025-12-25', '2025-12-26', 'Christmas'), ('VIC', 'P', '2026-01-01', '2026-01-01', 'New Year''s Day'),
+	('VIC', 'P', '2026-01-26', '2026-01-26', 'Australia Day'), ('VIC', 'P', '2026-03-09', '2026-03-09', 'Labour Day'),
+	('VIC', 'P', '2026-04-03', '2026-04-06', 'Easter'), ('VIC', 'P', '2026-06-08', '2026-06-08', 'King''s Birthday'),
+	('VIC', 'P', '2026-11-03', '2026-11-03', 'Melbourne Cup'), ('VIC', 'P', '2026-12-25', '2026-12-25', 'Christmas Day'),
+	('VIC', 'P', '2026-12-28', '2026-12-28', 'Boxing Day'),
+	('VIC', 'S', '2025-04-05', '2025-04-21', 'Term 1 holidays'), ('VIC', 'S', '2025-07-05', '2025-07-20', 'Term 2 holidays'),
+	('VIC', 'S', '2025-09-20', '2025-10-05', 'Term 3 holidays');
