@@ -589,6 +589,40 @@ create table portal_user (
 	registered_date timestamp not null default now()
 );
 
+-- request_create (issue 7)
+-- Requests linked to each other (a clone and its original); a link is kept both ways.
+create table request_link (
+	request_id integer not null references request,
+	link_id integer not null references request,
+	primary key (request_id, link_id)
+);
+
+-- The categories of web forms and off-line apps: the SRF a request of the category gets, and its web form template,
+-- whose bookmarks (web_template_bookmark) the client fills in.
+create table web_template (
+	category_id integer primary key,
+	category varchar(100) not null,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	web_template_data text,
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- The fields a web form template may hold: field_code names the field it fills, of the request ('R'), its
+-- customer ('C') or its location address ('A').
+create table web_template_bookmark (
+	field_code varchar(30) primary key,
+	field_type char(1) not null,
+	field_desc varchar(100) not null
+);
+insert into web_template_bookmark values
+	('request_description', 'R', 'Description'), ('request_instruction', 'R', 'Instructions'), ('refer_no', 'R', 'Reference number'),
+	('surname', 'C', 'Surname'), ('given_names', 'C', 'Given names'), ('pref_title', 'C', 'Title'), ('telephone', 'C', 'Telephone'),
+	('mobile_no', 'C', 'Mobile'), ('email_address', 'C', 'E-mail address'), ('company_name', 'C', 'Company'),
+	('house_number', 'A', 'House number'), ('street_name', 'A', 'Street'), ('street_type', 'A', 'Street type'),
+	('locality', 'A', 'Locality'), ('postcode', 'A', 'Postcode'), ('address_desc', 'A', 'Location description');
+
 -- action_complete (issue 15)
 -- The holidays of a calendar (cal_code as function_type.cal_code and officer.calendar_code): holiday_type 'P' public,
 -- 'S' school, from date_from to date_to. Due dates count them only where the SRF includes them.
