@@ -337,6 +337,7 @@ create table workflow (
 	response_hrs integer,
 	notify_officer char(1) not null default 'N',
 	notify_customer char(1) not null default 'N',
+	prompt_for_time char(1) not null default 'N',
 	primary key (service_code, request_code, function_code, position_no),
 	foreign key (service_code, request_code, function_code, assign_code) references action_required
 );
@@ -499,7 +500,9 @@ create table action (
 	escalation_date timestamp,
 	reason_assigned varchar(200),
 	resubmit_datetime timestamp,
-	prompt_datetime timestamp
+	prompt_datetime timestamp,
+	suspend_from timestamp, suspend_to timestamp,
+	udf_values varchar(500)
 );
 
 -- Reassignments of a request's responsible officer (action_id null) or an action's officer.
@@ -934,3 +937,61 @@ create table kbase_srf (
 	primary key (step_no, service_code, request_code, function_code),
 	foreign key (service_code, request_code, function_code) references function_type
 );
+
+-- request_create (issue 7)
+-- Requests linked to each other (a clone and its original); a link is kept both ways.
+create table request_link (
+	request_id integer not null references request,
+	link_id integer not null references request,
+	primary key (request_id, link_id)
+);
+
+-- The categories of web forms and off-line apps: the SRF a request of the category gets, and its web form template,
+-- whose bookmarks (web_template_bookmark) the client fills in.
+create table web_template (
+	category_id integer primary key,
+	category varchar(100) not null,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	web_template_data text,
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- The fields a web form template may hold: field_code names the field it fills, of the request ('R'), its
+-- customer ('C') or its location address ('A').
+create table web_template_bookmark (
+	field_code varchar(30) primary key,
+	field_type char(1) not null,
+	field_desc varchar(100) not null
+);
+insert into web_template_bookmark values
+	('request_description', 'R', 'Description'), ('request_instruction', 'R', 'Instructions'), ('refer_no', 'R', 'Reference number'),
+	('surname', 'C', 'Surname'), ('given_names', 'C', 'Given names'), ('pref_title', 'C', 'Title'), ('telephone', 'C', 'Telephone'),
+	('mobile_no', 'C', 'Mobile'), ('email_address', 'C', 'E-mail address'), ('company_name', 'C', 'Company'),
+	('house_number', 'A', 'House number'), ('street_name', 'A', 'Street'), ('street_type', 'A', 'Street type'),
+	('locality', 'A', 'Locality'), ('postcode', 'A', 'Postcode'), ('address_desc', 'A', 'Location description');
+
+-- action_complete (issue 15)
+-- The holidays of a calendar (cal_code as function_type.cal_code and officer.calendar_code): holiday_type 'P' public,
+-- 'S' school, from date_from to date_to. Due dates count them only where the SRF includes them.
+create table holiday (
+	cal_code varchar(10) not null,
+	holiday_type char(1) not null,
+	date_from date not null,
+	date_to date not null,
+	holiday_name varchar(60),
+	primary key (cal_code, holiday_type, date_from)
+);
+insert into holiday (cal_code, holiday_type, date_from, date_to, holiday_name) values
+	('VIC', 'P', '2025-01-01', '2025-01-01', 'New Year''s Day'), ('VIC', 'P', '2025-01-27', '2025-01-27', 'Australia Day'),
+	('VIC', 'P', '2025-03-10', '2025-03-10', 'Labour Day'), ('VIC', 'P', '2025-04-18', '2025-04-21', 'Easter'),
+	('VIC', 'P', '2025-04-25', '2025-04-25', 'ANZAC Day'), ('VIC', 'P', '2025-06-09', '2025-06-09', 'King''s Birthday'),
+	('VIC', 'P', '2025-09-26', '2025-09-26', 'AFL Grand Final Friday'), ('VIC', 'P', '2025-11-04', '2025-11-04', 'Melbourne Cup'),
+	('VIC', 'P', '2025-12-25', '2025-12-26', 'Christmas'), ('VIC', 'P', '2026-01-01', '2026-01-01', 'New Year''s Day'),
+	('VIC', 'P', '2026-01-26', '2026-01-26', 'Australia Day'), ('VIC', 'P', '2026-03-09', '2026-03-09', 'Labour Day'),
+	('VIC', 'P', '2026-04-03', '2026-04-06', 'Easter'), ('VIC', 'P', '2026-06-08', '2026-06-08', 'King''s Birthday'),
+	('VIC', 'P', '2026-11-03', '2026-11-03', 'Melbourne Cup'), ('VIC', 'P', '2026-12-25', '2026-12-25', 'Christmas Day'),
+	('VIC', 'P', '2026-12-28', '2026-12-28', 'Boxing Day'),
+	('VIC', 'S', '2025-04-05', '2025-04-21', 'Term 1 holidays'), ('VIC', 'S', '2025-07-05', '2025-07-20', 'Term 2 holidays'),
+	('VIC', 'S', '2025-09-20', '2025-10-05', 'Term 3 holidays');
