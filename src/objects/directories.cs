@@ -239,13 +239,13 @@ namespace torlato
 			"service_area, free_ind, service_amt, service_cost, referral_desc, eligibility_desc, waiting_list_ind, volunteer_op_ind, wchair_acc_ind, " +
 			"pub_trans_acc_ind, affiliate_txt, agm_desc, more_info_desc, comment_txt, meet_addr_ind, meet_addr_txt, website_txt, involvement";
 
-		private const string com_dir_select = "select d.*, o.code_desc as org_type_name, a.code_desc as audience_name, d.locality_code as locality_name, " +
+		private const string com_dir_select = "select d.*, o.code_desc as org_type_name, a.code_desc as audience_name, l.locality_name, " +
 			"d.service_area as serv_area_name, case d.waiting_list_ind when 'Y' then 'Yes' when 'N' then 'No' end as waiting_list_txt, " +
 			"case d.wchair_acc_ind when 'Y' then 'Yes' when 'N' then 'No' end as wchair_txt, " +
 			"case d.pub_trans_acc_ind when 'Y' then 'Yes' when 'N' then 'No' end as pub_trans_txt, " +
 			"case d.volunteer_op_ind when 'Y' then 'Yes' when 'N' then 'No' end as volunteer_txt " +
 			"from com_directory d left join com_dir_code o on o.code_type = 'ORGANISATION' and o.code_code = d.organise_type " +
-			"left join com_dir_code a on a.code_type = 'AUDIENCE' and a.code_code = d.audience_type";
+			"left join com_dir_code a on a.code_type = 'AUDIENCE' and a.code_code = d.audience_type left join locality l on l.locality_code = d.locality_code";
 
 		// Keywords of a category, or all of them when none is given.
 		public c__com_directory_keyword_list ws_get_community_dir_keywords(PBString user_id, PBString password, PBString category_code)
@@ -276,8 +276,7 @@ namespace torlato
 				db.retrieve(result.facility_list, "select f.facility_id, f.facility_name, f.facility_desc, f.facility_no, f.facility_type, f.address_id, a.house_number, " +
 					"a.house_suffix, a.street_name, a.street_type, a.locality, a.postcode, f.active_ind from facility f " +
 					"left join address a on a.address_id = f.address_id where f.active_ind = 'Y' order by f.facility_name");
-				db.retrieve(result.locality_list, "select distinct locality as locality_code, locality as locality_name, postcode from address " +
-					"where locality <> '' order by locality, postcode");
+				db.retrieve(result.locality_list, "select locality_code, locality_name, postcode from locality order by locality_name");
 			}
 			return result;
 		}
