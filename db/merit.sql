@@ -249,6 +249,7 @@ create table function_type (
 	email_notify_subject varchar(200),
 	email_notify_message text,
 	sms_notify_message varchar(500),
+	request_completion char(1) not null default 'N',
 	active_ind char(1) not null default 'Y',
 	wb_ind char(1) not null default 'N',
 	oride_ind char(1) not null default 'N',
@@ -334,6 +335,7 @@ create table workflow (
 	response_hrs integer,
 	notify_officer char(1) not null default 'N',
 	notify_customer char(1) not null default 'N',
+	prompt_for_time char(1) not null default 'N',
 	primary key (service_code, request_code, function_code, position_no),
 	foreign key (service_code, request_code, function_code, assign_code) references action_required
 );
@@ -584,4 +586,62 @@ create table portal_user (
 	security_quest_answer varchar(200),
 	pw_reset_ind char(1) not null default 'N',
 	registered_date timestamp not null default now()
+);
+
+-- catalogue (issue 6)
+-- In the core tables: workflow.prompt_for_time 'Y' asks the request's creator for the step's time (ws_get_srf_chk);
+-- function_type.request_completion, see srf_cust_notify.
+-- Help notes: a service's (request_code and function_code ''), a request type's (function_code '') or an SRF's;
+-- help_note_read: the officers who have read one.
+create table help_note (
+	service_code varchar(10) not null references service_type,
+	request_code varchar(10) not null default '',
+	function_code varchar(10) not null default '',
+	help_text text,
+	help_url varchar(500),
+	primary key (service_code, request_code, function_code)
+);
+
+create table help_note_read (
+	responsible_code varchar(10) not null references officer,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null default '',
+	function_code varchar(10) not null default '',
+	read_datetime timestamp not null default now(),
+	primary key (responsible_code, service_code, request_code, function_code)
+);
+
+-- An SRF's standard notes (a note may have several parts, note_no); {field} in note_text is a place-holder for a
+-- field of the request (a column of request, service_name, request_name, function_name, officer_name, the first
+-- customer's surname, given_names, pref_title, customer_name, the first address's house_number ... locality, postcode).
+create table standard_note (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	note_name varchar(60) not null,
+	note_no integer not null default 1,
+	note_text text not null,
+	primary key (service_code, request_code, function_code, note_name, note_no),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- An SRF's customer notifications: what the customer is sent about the workflow step at position_no (0: about the
+-- request itself), by notification_method 'EMAIL' or 'SMS'; edit_ind/sms_edit 'Y' let the officer edit the text.
+-- function_type.request_completion 'Y' tells the customer when the request is completed.
+create table srf_cust_notify (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	position_no integer not null default 0,
+	notification_method varchar(10) not null default 'EMAIL',
+	notification_reason varchar(200),
+	notification_subject varchar(200),
+	notification_msg text,
+	notification_sms varchar(500),
+	edit_ind char(1) not null default 'N',
+	sms_edit char(1) not null default 'N',
+	attach_name varchar(260),
+	attach_path varchar(500),
+	primary key (service_code, request_code, function_code, position_no),
+	foreign key (service_code, request_code, function_code) references function_type
 );
