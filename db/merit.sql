@@ -585,3 +585,11 @@ create table portal_user (
 	pw_reset_ind char(1) not null default 'N',
 	registered_date timestamp not null default now()
 );
+
+-- edms (issue 22)
+-- A request's links to documents of the document-management system (document_id: the document's number there).
+create table edms_link (
+	request_id integer not null references request,
+	document_id varchar(60) not null,
+	primary key (request_id, document_id)
+);
