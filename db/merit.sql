@@ -593,3 +593,33 @@ create table edms_link (
 	document_id varchar(60) not null,
 	primary key (request_id, document_id)
 );
+
+-- messages (issue 23)
+-- Officers' messages to each other, optionally about a request.
+create table message (
+	message_id serial primary key,
+	message_date timestamp not null default now(),
+	message_subject varchar(200),
+	message_txt text,
+	sent_by_code varchar(10) not null references officer,
+	request_id integer references request
+);
+
+-- A message's recipients; read_ind 'Y' once the recipient has read it (it is then in their archive).
+create table message_recipient (
+	message_id integer not null references message,
+	sent_to_code varchar(10) not null references officer,
+	read_ind char(1) not null default 'N',
+	primary key (message_id, sent_to_code)
+);
+
+-- Chat lines between a portal user and an officer: received_ind 'Y' a line from the officer to the user, 'N' one
+-- from the user to the officer.
+create table chat_log (
+	chat_id serial primary key,
+	user_id varchar(100) not null references portal_user,
+	officer_code varchar(10) not null references officer,
+	received_ind char(1) not null,
+	chat_txt text not null,
+	chat_datetime timestamp not null default now()
+);
