@@ -759,3 +759,26 @@ create table viewed_by (
 	responsible_code varchar(10) not null references officer,
 	viewed_date timestamp not null default now()
 );
+
+-- officer summary (issue 18): the reports officers may run and the reports on their dashboards
+-- A report: access_type 'A' lets every role run it, 'R' only the role access_for; report_data holds its saved criteria.
+create table report (
+	report_no serial primary key,
+	report_name varchar(100) not null,
+	report_type varchar(60),
+	report_type_code varchar(30),
+	description text,
+	report_data text,
+	date_range_type varchar(10),
+	date_range_name varchar(60),
+	next_scheduled_report varchar(30),
+	access_type char(1) not null default 'A',
+	access_for varchar(10)
+);
+
+create table report_dashboard (
+	responsible_code varchar(10) not null references officer,
+	report_no integer not null references report,
+	order_no integer not null default 0,
+	primary key (responsible_code, report_no)
+);

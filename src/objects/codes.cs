@@ -25,7 +25,7 @@ namespace torlato
 		private const string settings_sql = "select ini_name, ini_data from merit_ini where ini_group = 'SETTINGS'";
 
 		// Officers with their centre, division and department names and their open requests and actions.
-		private const string officers_sql = "select o.responsible_code, o.surname, o.given_names, o.telephone, o.supervisor_code, o.user_id, " +
+		internal const string officers_sql = "select o.responsible_code, o.surname, o.given_names, o.telephone, o.supervisor_code, o.user_id, " +
 			"o.email_address as mail_id, o.data_group as group_code, o.status_ind, o.alternate_officer as other_officer, o.terminate_ind, o.fax_no, " +
 			"o.level_no, o.div_code, o.dep_code, o.mobile_no, o.location, o.officer_type, o.provider_no, o.comments, o.calendar_code, o.security_group, " +
 			"o.class as class_name, c.centre_name, v.division_name as div_name, d.department_name as dep_name, " +
