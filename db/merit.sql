@@ -782,3 +782,20 @@ create table report_dashboard (
 	order_no integer not null default 0,
 	primary key (responsible_code, report_no)
 );
+
+-- reports (issue 19)
+-- The numbered MERIT views: requests of a period counted per division, department, officer, service, request or
+-- function (report_type).
+create table merit_view (
+	report_no integer primary key,
+	mview_title varchar(100) not null,
+	mview_description text,
+	report_type varchar(20) not null
+);
+insert into merit_view values
+	(1, 'Requests by division', 'Requests received in the period per division', 'division'),
+	(2, 'Requests by department', 'Requests received in the period per department', 'department'),
+	(3, 'Requests by officer', 'Requests received in the period per responsible officer', 'officer'),
+	(4, 'Requests by service', 'Requests received in the period per service', 'service'),
+	(5, 'Requests by request type', 'Requests received in the period per service and request', 'request'),
+	(6, 'Requests by SRF', 'Requests received in the period per service, request and function', 'function');
