@@ -1092,3 +1092,43 @@ create table chat_log (
 	chat_txt text not null,
 	chat_datetime timestamp not null default now()
 );
+
+-- officer summary (issue 18): the reports officers may run and the reports on their dashboards
+-- A report: access_type 'A' lets every role run it, 'R' only the role access_for; report_data holds its saved criteria.
+create table report (
+	report_no serial primary key,
+	report_name varchar(100) not null,
+	report_type varchar(60),
+	report_type_code varchar(30),
+	description text,
+	report_data text,
+	date_range_type varchar(10),
+	date_range_name varchar(60),
+	next_scheduled_report varchar(30),
+	access_type char(1) not null default 'A',
+	access_for varchar(10)
+);
+
+create table report_dashboard (
+	responsible_code varchar(10) not null references officer,
+	report_no integer not null references report,
+	order_no integer not null default 0,
+	primary key (responsible_code, report_no)
+);
+
+-- reports (issue 19)
+-- The numbered MERIT views: requests of a period counted per division, department, officer, service, request or
+-- function (report_type).
+create table merit_view (
+	report_no integer primary key,
+	mview_title varchar(100) not null,
+	mview_description text,
+	report_type varchar(20) not null
+);
+insert into merit_view values
+	(1, 'Requests by division', 'Requests received in the period per division', 'division'),
+	(2, 'Requests by department', 'Requests received in the period per department', 'department'),
+	(3, 'Requests by officer', 'Requests received in the period per responsible officer', 'officer'),
+	(4, 'Requests by service', 'Requests received in the period per service', 'service'),
+	(5, 'Requests by request type', 'Requests received in the period per service and request', 'request'),
+	(6, 'Requests by SRF', 'Requests received in the period per service, request and function', 'function');
