@@ -551,6 +551,7 @@ create table remark (
 	sent_to varchar(200),
 	sent_by varchar(60),
 	in_out varchar(3),
+	reason varchar(200), notify_type varchar(10), category_txt varchar(100), created_from varchar(30),
 	from_date timestamp,
 	to_date timestamp,
 	active_ind char(1) not null default 'Y'
