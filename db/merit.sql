@@ -586,3 +586,51 @@ create table portal_user (
 	pw_reset_ind char(1) not null default 'N',
 	registered_date timestamp not null default now()
 );
+
+-- udfs (issue 11)
+-- User-defined fields (UDFs): udf_class 'R' for the requests of an SRF (its codes), 'N' names, 'A' addresses and
+-- 'F' facilities (codes ''). udf_type 'C' text, 'N' number, 'D' date, 'L' a value of the look-up type udf_looktype.
+-- access_type: the access types that show the UDF; save_type: the save types at which a mandatory UDF
+-- (udf_mandatory_ind 'Y') must be filled in; one letter each, null for all.
+create table udf_definition (
+	udf_class char(1) not null,
+	service_code varchar(10) not null default '',
+	request_code varchar(10) not null default '',
+	function_code varchar(10) not null default '',
+	udf_number integer not null,
+	udf_order integer not null default 0,
+	udf_name varchar(60) not null,
+	udf_type char(1) not null default 'C',
+	udf_looktype varchar(30),
+	udf_depends integer,
+	udf_op_code varchar(10),
+	udf_dep_value varchar(100),
+	udf_fld_size integer,
+	udf_mandatory_ind char(1) not null default 'N',
+	udf_active_ind char(1) not null default 'Y',
+	udf_action_reqd varchar(10),
+	udf_action_comp varchar(10),
+	udf_level varchar(10),
+	showtext_inline char(1) not null default 'N',
+	show_text text,
+	access_type varchar(10),
+	save_type varchar(10),
+	primary key (udf_class, service_code, request_code, function_code, udf_number)
+);
+
+-- A UDF's value for a request, name, address or facility (key_id, as udf_class says).
+create table udf_value (
+	udf_class char(1) not null,
+	key_id integer not null,
+	udf_number integer not null,
+	udf_data varchar(4000),
+	primary key (udf_class, key_id, udf_number)
+);
+
+-- The drop-down values of a UDF look-up type.
+create table udf_ddlb (
+	udf_looktype varchar(30) not null,
+	ddlb_code varchar(30) not null,
+	ddlb_desc varchar(100),
+	primary key (udf_looktype, ddlb_code)
+);
