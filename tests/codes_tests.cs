@@ -24,7 +24,7 @@ namespace torlato.tests
 			merit.sql("insert into closure_code_srf values ('C5X', 1, 'C5 counted', 'C5Q', 'R', 'F')");
 			merit.sql("insert into quick_request values (2, 'C5 quick', 'C5Q', 'R', 'F')");
 			merit.sql("insert into std_letter values ('C5 letter', 'letters/c5.docx')");
-			merit.sql("insert into udf_ddlb values ('C5LOOK', 'Red'), ('C5LOOK', 'Blue'), ('C5OTHER', 'Green')");
+			merit.sql("insert into udf_ddlb values ('C5LOOK', 'R', 'Red'), ('C5LOOK', 'B', 'Blue'), ('C5OTHER', 'G', 'Green')");
 			int open = merit.request("C5Q", "C5 open request");
 			merit.sql("update request set officer_responsible_code = 'C5B' where request_id = @p0", open);
 

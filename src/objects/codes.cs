@@ -397,7 +397,7 @@ namespace torlato
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
 				// Kept as System.String: the generated udf_ddlb_list.FromPB casts each element to it.
-				foreach (DataRow row in db.select("select look_value from udf_ddlb where look_type = @p0 order by look_value", look_type).Rows)
+				foreach (DataRow row in db.select("select coalesce(ddlb_desc, ddlb_code) from udf_ddlb where udf_looktype = @p0 order by 1", look_type).Rows)
 					result.udf_ddlb_det[result.udf_ddlb_det.GetSize() + 1] = (string)row[0];
 			}
 			return result;
