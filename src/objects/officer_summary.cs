@@ -7,7 +7,7 @@ namespace torlato
 	public partial class c__ws_traveller
 	{
 		// A request r with its SRF (s, t, f), status st, division v, department d, priority p and responsible officer o.
-		internal const string request_joins = "request r join service_type s on s.service_code = r.service_code " +
+		internal const string report_request_joins = "request r join service_type s on s.service_code = r.service_code " +
 			"join request_type t on t.service_code = r.service_code and t.request_code = r.request_code " +
 			"join function_type f on f.service_code = r.service_code and f.request_code = r.request_code and f.function_code = r.function_code " +
 			"join status_type st on st.status_code = r.status_code left join division v on v.division_code = r.division_code " +
@@ -19,7 +19,7 @@ namespace torlato
 			"f.function_name, r.request_type_code, r.request_datetime, r.due_datetime, r.status_datetime, r.division_code, v.division_name, r.department_code, " +
 			"d.department_name, r.priority_code, p.priority_name as priority, r.status_code, st.status_name as status, r.in_time_ind, r.finalised_ind, r.count_only, " +
 			"r.escalated_ind, r.refer_no, r.officer_responsible_code, concat_ws(' ', o.given_names, o.surname) as officer_responsible_name, r.input_by_code, " +
-			"r.request_description, r.request_instruction from " + request_joins + "where r.officer_responsible_code = @p0 and r.finalised_ind = 'N' " +
+			"r.request_description, r.request_instruction from " + report_request_joins + "where r.officer_responsible_code = @p0 and r.finalised_ind = 'N' " +
 			"order by r.request_datetime desc, r.request_id desc limit case when @p1 > 0 then @p1 end";
 
 		// An officer's (@p0) open actions, the first due first; reason_assigned is the action required.
@@ -27,7 +27,7 @@ namespace torlato
 			"a.assign_datetime, a.due_datetime, a.action_required as reason_assigned, ar.assign_name as reason_assigned_name, ar.action_format, a.status_code, " +
 			"ast.status_name as status, a.finalised_ind, a.priority_code, ap.priority_name as priority, a.position_no, a.after_pos_no, a.in_time_ind, a.escalated_ind, " +
 			"a.escalation_officer, a.escalation_date, r.division_code, v.division_name, r.department_code, d.department_name, r.service_code, r.request_code, " +
-			"r.function_code, s.service_name, t.request_name, f.function_name from " + request_joins + "join action a on a.request_id = r.request_id " +
+			"r.function_code, s.service_name, t.request_name, f.function_name from " + report_request_joins + "join action a on a.request_id = r.request_id " +
 			"join status_type ast on ast.status_code = a.status_code left join priority ap on ap.priority_code = a.priority_code " +
 			"left join officer ao on ao.responsible_code = a.action_officer_code left join action_required ar on ar.service_code = r.service_code " +
 			"and ar.request_code = r.request_code and ar.function_code = r.function_code and ar.assign_code = a.action_required " +

@@ -13,7 +13,7 @@ namespace torlato
 		private const string requests_sql = "(select r.*, s.service_name, t.request_name, f.function_name, f.response_days as service_standard, " +
 			"v.division_name, d.department_name, concat_ws(' ', o.given_names, o.surname) as officer_name, r.finalised_ind = 'N' as is_open, " +
 			"r.status_code = 'C' as is_closed, coalesce(extract(epoch from case r.status_code when 'C' then r.status_datetime when 'O' then now() end " +
-			"- r.due_datetime) / 86400, 0) as days_late from " + c__ws_traveller.request_joins + "where r.status_code <> 'D' and (@p1 = '' or s.service_name = @p1) " +
+			"- r.due_datetime) / 86400, 0) as days_late from " + c__ws_traveller.report_request_joins + "where r.status_code <> 'D' and (@p1 = '' or s.service_name = @p1) " +
 			"and (@p2 = '' or t.request_name = @p2) and (@p3 = '' or f.function_name = @p3) and (@p4 = '' or v.division_name = @p4) " +
 			"and (@p5 = '' or d.department_name = @p5) and (@p6 = '' or r.count_only = @p6)) r ";
 
