@@ -589,6 +589,7 @@ create table portal_user (
 	security_question integer,
 	security_quest_answer varchar(200),
 	pw_reset_ind char(1) not null default 'N',
+	user_address varchar(200),
 	registered_date timestamp not null default now()
 );
 
@@ -956,6 +957,8 @@ create table web_template (
 	request_code varchar(10) not null,
 	function_code varchar(10) not null,
 	web_template_data text,
+	category_desc varchar(200), category_url varchar(500), category_group varchar(30), app_id varchar(30),
+	show_ind char(1) not null default 'Y', bypass char(1) not null default 'N', payment_amt integer, changed_datetime timestamp not null default now(),
 	foreign key (service_code, request_code, function_code) references function_type
 );
 
@@ -1091,4 +1094,54 @@ create table chat_log (
 	received_ind char(1) not null,
 	chat_txt text not null,
 	chat_datetime timestamp not null default now()
+);
+
+-- portal (issue 24)
+-- In the core tables: portal_user.user_address, the address the customer gave on the portal; portal_user.pw_reset_ind
+-- 'Y' once the security question was answered, until the new password is set. web_template's categories are the request
+-- categories of the portal and the apps: app_id the app they are for (null: every app), category_group the portal's
+-- group (portal_tile), changed_datetime when last changed; a category is active while its SRF is web-enabled (wb_ind).
+-- The security questions a portal user picks one of (portal_user.security_question).
+create table portal_question (
+	question_no integer primary key,
+	question_txt varchar(200) not null
+);
+insert into portal_question values (1, 'What was the name of your first pet?'), (2, 'What is your mother''s maiden name?'),
+	(3, 'In what town or city were you born?'), (4, 'What was the name of your first school?'), (5, 'What was the make of your first car?');
+
+-- The tiles of a portal screen, in tile_no order; category_group: the request categories (web_template) the tile opens.
+create table portal_tile (
+	screen varchar(30) not null,
+	tile_no integer not null,
+	tile_name varchar(60) not null,
+	tile_tip varchar(200),
+	tile_source varchar(500),
+	tile_icon varchar(260),
+	tile_color varchar(20),
+	category_group varchar(30),
+	primary key (screen, tile_no)
+);
+
+-- The services the portal offers, in order_no order: list_type 'P' lists the customer's properties (their name's addresses),
+-- 'D' their community directory entries, 'L' is a link to another site (ext_id its address).
+create table portal_service (
+	service_id varchar(30) primary key,
+	service_desc varchar(100) not null,
+	list_type char(1) not null default 'P',
+	ext_id varchar(500),
+	prop_type_code integer,
+	order_no integer not null default 0
+);
+
+-- A portal user's reminders: due on remind_date, then every repeat_days / repeat_months; sent_ind 'Y' once sent.
+create table reminder (
+	remind_guid varchar(40) primary key,
+	user_id varchar(100) not null references portal_user,
+	remind_date timestamp not null,
+	remind_type varchar(30),
+	remind_text text,
+	repeat_days integer not null default 0,
+	repeat_months integer not null default 0,
+	active_ind char(1) not null default 'Y',
+	sent_ind char(1) not null default 'N'
 );
