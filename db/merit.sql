@@ -995,3 +995,10 @@ insert into holiday (cal_code, holiday_type, date_from, date_to, holiday_name) v
 	('VIC', 'P', '2026-12-28', '2026-12-28', 'Boxing Day'),
 	('VIC', 'S', '2025-04-05', '2025-04-21', 'Term 1 holidays'), ('VIC', 'S', '2025-07-05', '2025-07-20', 'Term 2 holidays'),
 	('VIC', 'S', '2025-09-20', '2025-10-05', 'Term 3 holidays');
+
+-- actions (issue 14): no tables of its own.
+-- An action filter's filter_data (officer_filter.filter_type 'A'): conditions "field=value", one a line or separated by
+-- ";", that every action the in-tray shows meets. Fields: service_code, request_code, function_code, action_required,
+-- priority_code, status_code, escalated_ind, officer (the action officer), centre_code, division_code, department_code,
+-- overdue ('Y' past its due date, else 'N').
+-- Actions added by hand, outside the workflow, have position_no -1, which no workflow step follows.
