@@ -1227,3 +1227,10 @@ create table reminder (
 	active_ind char(1) not null default 'Y',
 	sent_ind char(1) not null default 'N'
 );
+
+-- actions (issue 14): no tables of its own.
+-- An action filter's filter_data (officer_filter.filter_type 'A'): conditions "field=value", one a line or separated by
+-- ";", that every action the in-tray shows meets. Fields: service_code, request_code, function_code, action_required,
+-- priority_code, status_code, escalated_ind, officer (the action officer), centre_code, division_code, department_code,
+-- overdue ('Y' past its due date, else 'N').
+-- Actions added by hand, outside the workflow, have position_no -1, which no workflow step follows.
