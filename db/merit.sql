@@ -257,6 +257,7 @@ create table function_type (
 	wb_ind char(1) not null default 'N',
 	oride_ind char(1) not null default 'N',
 	function_auto_help_notes char(1) not null default 'N',
+	allowance_no integer not null default 0, allowance_day integer not null default 0, allowance_month integer not null default 0,
 	primary key (service_code, request_code, function_code),
 	foreign key (service_code, request_code) references request_type
 );
@@ -1054,3 +1055,86 @@ create table srf_cust_notify (
 	primary key (service_code, request_code, function_code, position_no),
 	foreign key (service_code, request_code, function_code) references function_type
 );
+
+-- bookings (issue 20)
+-- In the core tables: function_type.allowance_no, how many times a year a property may use the SRF, in the allowance
+-- year that starts on allowance_day/allowance_month (0: 1 January). A request is booked on its due date, in the area
+-- (address.area_group) of its location address.
+-- An SRF's booking set-up in an area (area_code '' all areas): booking_type 'B' a service booked on the days that count
+-- (the include_ flags and the calendar's holidays) from response days after the day asked, 'E' an event on event_date;
+-- max_count the places of a date.
+create table booking (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	area_code varchar(10) not null default '',
+	area_name varchar(60),
+	sub_area varchar(60),
+	provider_code varchar(10) references provider,
+	booking_type char(1) not null default 'B',
+	max_count integer not null,
+	response integer not null default 0,
+	include_saturday char(1) not null default 'N',
+	include_sunday char(1) not null default 'N',
+	include_holidays char(1) not null default 'N',
+	include_sholidays char(1) not null default 'N',
+	calendar_code varchar(10),
+	event_name varchar(100),
+	event_date date,
+	primary key (service_code, request_code, function_code, area_code),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- The dates on which an SRF's bookings are stopped.
+create table booking_stop (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	booking_date date not null,
+	stopped_by varchar(10),
+	primary key (service_code, request_code, function_code, booking_date)
+);
+
+-- A property's uses of an SRF's yearly allowance (type_ind as the client gives it).
+create table annual_allowance (
+	allowance_id serial primary key,
+	property_no varchar(20) not null,
+	address_id integer references address,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	allowance_datetime timestamp not null,
+	number_used integer not null,
+	type_ind varchar(10),
+	responsible_code varchar(10),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- Portal appointments: their types and reasons (code_type 'TYPE' or 'REASON'), the times that may be booked, and the
+-- customers' appointments (status_ind 'A' booked, 'C' cancelled; a time holds one booked appointment). Files sent with
+-- an appointment are remarks (note_class 'F') of the customer's name, note_code the appointment.
+create table appt_code (
+	code_type varchar(10) not null,
+	code_code varchar(20) not null,
+	code_desc varchar(100) not null,
+	primary key (code_type, code_code)
+);
+
+create table appt_slot (
+	appt_date_guid varchar(40) primary key,
+	appt_type varchar(20) not null,
+	appt_reason varchar(20) not null,
+	appt_datetime timestamp not null,
+	appt_location varchar(200)
+);
+
+create table appointment (
+	appoint_guid varchar(40) primary key,
+	appt_date_guid varchar(40) not null references appt_slot,
+	name_id integer not null references names,
+	appoint_comment text,
+	status_ind char(1) not null default 'A',
+	booked_datetime timestamp not null default now()
+);
+create unique index appointment_booked on appointment (appt_date_guid) where status_ind = 'A';
+
