@@ -1138,3 +1138,12 @@ create table appointment (
 );
 create unique index appointment_booked on appointment (appt_date_guid) where status_ind = 'A';
 
+-- web input (issue 21)
+-- The answers to the SRF's questions given with a request submitted on the web.
+create table web_input_answer (
+	request_id integer not null references request,
+	udf_number integer not null,
+	udf_name varchar(100),
+	udf_data text,
+	primary key (request_id, udf_number)
+);
