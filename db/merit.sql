@@ -516,7 +516,8 @@ create table reassign (
 	old_responsible varchar(10),
 	new_responsible varchar(10),
 	comments text,
-	active_ind char(1) not null default 'Y'
+	active_ind char(1) not null default 'Y',
+	change_date timestamp not null default now()
 );
 
 -- The audit of changes to requests (audit_type 'R', a_id the request) and actions ('A', a_id the action).
@@ -995,3 +996,29 @@ insert into holiday (cal_code, holiday_type, date_from, date_to, holiday_name) v
 	('VIC', 'P', '2026-12-28', '2026-12-28', 'Boxing Day'),
 	('VIC', 'S', '2025-04-05', '2025-04-21', 'Term 1 holidays'), ('VIC', 'S', '2025-07-05', '2025-07-20', 'Term 2 holidays'),
 	('VIC', 'S', '2025-09-20', '2025-10-05', 'Term 3 holidays');
+
+-- request_change (issue 9)
+-- A request's suspensions, from suspend_from to suspend_to (null: until activated), open_ind 'Y' while it lasts;
+-- activating the request ends it (open_ind 'N', suspend_to when it was activated).
+create table request_suspend (
+	suspend_id serial primary key,
+	request_id integer not null references request,
+	suspend_from timestamp not null,
+	suspend_to timestamp,
+	suspend_by varchar(10),
+	open_ind char(1) not null default 'Y',
+	comments text
+);
+
+-- request_view (issue 8)
+-- The work orders raised for a request in the works system: its work request and work order, with their statuses.
+create table workorder (
+	request_id integer not null references request,
+	work_request_id varchar(30) not null,
+	work_request_status varchar(30),
+	workorder_id varchar(30),
+	date_created date,
+	workorder_status varchar(30),
+	date_completed date,
+	primary key (request_id, work_request_id)
+);
