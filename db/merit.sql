@@ -518,7 +518,8 @@ create table reassign (
 	old_responsible varchar(10),
 	new_responsible varchar(10),
 	comments text,
-	active_ind char(1) not null default 'Y'
+	active_ind char(1) not null default 'Y',
+	change_date timestamp not null default now()
 );
 
 -- The audit of changes to requests (audit_type 'R', a_id the request) and actions ('A', a_id the action).
@@ -1326,4 +1327,30 @@ create table web_input_answer (
 	udf_name varchar(100),
 	udf_data text,
 	primary key (request_id, udf_number)
+);
+
+-- request_change (issue 9)
+-- A request's suspensions, from suspend_from to suspend_to (null: until activated), open_ind 'Y' while it lasts;
+-- activating the request ends it (open_ind 'N', suspend_to when it was activated).
+create table request_suspend (
+	suspend_id serial primary key,
+	request_id integer not null references request,
+	suspend_from timestamp not null,
+	suspend_to timestamp,
+	suspend_by varchar(10),
+	open_ind char(1) not null default 'Y',
+	comments text
+);
+
+-- request_view (issue 8)
+-- The work orders raised for a request in the works system: its work request and work order, with their statuses.
+create table workorder (
+	request_id integer not null references request,
+	work_request_id varchar(30) not null,
+	work_request_status varchar(30),
+	workorder_id varchar(30),
+	date_created date,
+	workorder_status varchar(30),
+	date_completed date,
+	primary key (request_id, work_request_id)
 );
