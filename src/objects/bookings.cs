@@ -229,7 +229,7 @@ namespace torlato
 		private const string allowance_srf_sql = "select f.service_code, f.request_code, f.function_code, f.allowance_no, f.allowance_day, f.allowance_month, " +
 			srf_text + " as srf_description from function_type f" + srf_names + " where f.allowance_no > 0 ";
 
-		private static readonly string[] months = { "jan", "feb", "mar", "apr", "may", "jun", "jul", "aug", "sep", "oct", "nov", "dec" };
+		private static readonly string[] allowance_months = { "jan", "feb", "mar", "apr", "may", "jun", "jul", "aug", "sep", "oct", "nov", "dec" };
 
 		// The start of the SRF's allowance year (its allowance_day and allowance_month, 0: 1 January) that holds the day.
 		private static DateTime allowance_start(DataRow srf, DateTime day)
@@ -245,7 +245,7 @@ namespace torlato
 			c__annual_allowance_history left = new c__annual_allowance_history();
 			merit_db.fill(left, srf);
 			string sums = "";
-			for (int m = 0; m < 12; m++) sums += ", coalesce(sum(number_used) filter (where extract(month from allowance_datetime) = " + (m + 1) + "), 0) as " + months[m] + "_cnt";
+			for (int m = 0; m < 12; m++) sums += ", coalesce(sum(number_used) filter (where extract(month from allowance_datetime) = " + (m + 1) + "), 0) as " + allowance_months[m] + "_cnt";
 			DateTime start = allowance_start(srf, day);
 			DataRow used = db.select("select coalesce(sum(number_used), 0) as used" + sums + " from annual_allowance where property_no = @p0 and service_code = @p1 " +
 				"and request_code = @p2 and function_code = @p3 and allowance_datetime >= @p4 and allowance_datetime < @p5",

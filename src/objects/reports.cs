@@ -38,7 +38,7 @@ namespace torlato
 			"count(*) filter (where is_open and days_late > 0 and days_late < 5) as open_overdue_less5, count(*) filter (where is_open and days_late >= 5 and days_late < 30) as open_overdue_less30, " +
 			"count(*) filter (where is_open and days_late >= 30) as open_overdue_greater30, count(*) filter (where escalated_ind = 'Y') as escalated ";
 
-		private static readonly string[] months = { "jan", "feb", "mar", "apr", "may", "june", "july", "aug", "sep", "oct", "nov", "dec" };
+		private static readonly string[] volume_months = { "jan", "feb", "mar", "apr", "may", "june", "july", "aug", "sep", "oct", "nov", "dec" };
 
 		// The columns a report's rows are grouped by for a report type ("" for one row of all); null for a type there is not.
 		private static string group_columns(string report_type)
@@ -86,7 +86,7 @@ namespace torlato
 			bool actions = ((string)req_act).ToUpper() == "A";
 			string date = actions ? "a.assign_datetime" : "r.request_datetime";
 			string sql = "select extract(year from " + date + ")::int as request_year, ";
-			for (int i = 0; i < 12; i++) sql += "count(*) filter (where extract(month from " + date + ") = " + (i + 1) + ") as " + months[i] + "_cnt, ";
+			for (int i = 0; i < 12; i++) sql += "count(*) filter (where extract(month from " + date + ") = " + (i + 1) + ") as " + volume_months[i] + "_cnt, ";
 			sql += "count(*) as total_cnt, (select concat_ws(' ', given_names, surname) from officer where responsible_code = @p0) as officer_name, " +
 				"@p1 as service_name, @p2 as request_name, @p3 as function_name from " + requests_sql + (actions ? "join action a on a.request_id = r.request_id " +
 				"where a.status_code <> 'D' and (@p0 = '' or a.action_officer_code = @p0) " : "where (@p0 = '' or r.officer_responsible_code = @p0) ") +
