@@ -1320,14 +1320,7 @@ create table appointment (
 create unique index appointment_booked on appointment (appt_date_guid) where status_ind = 'A';
 
 -- web input (issue 21)
--- The answers to the SRF's questions given with a request submitted on the web.
-create table web_input_answer (
-	request_id integer not null references request,
-	udf_number integer not null,
-	udf_name varchar(100),
-	udf_data text,
-	primary key (request_id, udf_number)
-);
+-- The answers given with a request submitted on the web are its UDF values (udf_value, udf_class 'R').
 
 -- request_change (issue 9)
 -- A request's suspensions, from suspend_from to suspend_to (null: until activated), open_ind 'Y' while it lasts;

@@ -20,7 +20,7 @@ namespace torlato.tests
 			merit.sql("with n as (insert into names (surname, given_names) values (@p1, 'Wendy') returning name_id) insert into request_name (request_id, name_id) select @p0, name_id from n", request_id, surname);
 			merit.sql("with a as (insert into address (house_number, street_name, locality) values ('21', 'Web', 'Town') returning address_id) " +
 				"insert into request_address (request_id, address_id) select @p0, address_id from a", request_id);
-			merit.sql("insert into web_input_answer (request_id, udf_number, udf_name, udf_data) values (@p0, 1, 'Bins', '1')", request_id);
+			merit.sql("insert into udf_value (udf_class, key_id, udf_number, udf_data) values ('R', @p0, 1, '1')", request_id);
 			return request_id;
 		}
 
@@ -29,6 +29,7 @@ namespace torlato.tests
 		{
 			merit.srf("W21A");
 			merit.srf("W21B");
+			merit.sql("insert into udf_definition (udf_class, service_code, request_code, function_code, udf_number, udf_name, udf_type) values ('R', 'W21B', 'R', 'F', 1, 'Bins', 'N')");
 			int id = submission("W21A", "Webb");
 			web_input_details listed = ws.ws_get_web_input_list(merit.user, merit.password, "M").web_input_det.Single(w => w.request_id == id);
 			Assert.Equal("Wendy Webb", listed.customer_name);

@@ -50,7 +50,7 @@ namespace torlato
 		}
 
 		// The SRF codes of a request, or null.
-		private static DataRow request_srf(merit_db db, int request_id)
+		internal static DataRow request_srf(merit_db db, int request_id)
 		{
 			DataTable srf = db.select("select service_code, request_code, function_code from request where request_id = @p0", request_id);
 			return srf.Rows.Count == 0 ? null : srf.Rows[0];

@@ -63,7 +63,7 @@ namespace torlato
 				if (!web_input_login(db, result, user_id, password, request_id)) return result;
 				db.retrieve(result, web_input_sql + "and r.request_id = @p0", request_id);
 				result.udf_dets.request_id = request_id;
-				db.retrieve(result.udf_dets.udf_dets, "select udf_number, udf_number as udf_order, udf_name, udf_data from web_input_answer where request_id = @p0 order by udf_number", request_id);
+				udf_list(db, result.udf_dets.udf_dets, "R", request_srf(db, request_id), request_id, "", null);
 				if (!full) return result;
 				db.retrieve(result.merit_name_det, "select n.* from request_name rn join names n on n.name_id = rn.name_id where rn.request_id = @p0 order by n.name_id", request_id);
 				db.retrieve(result.merit_cust_addr_det, "select a.* from request_address ra join address a on a.address_id = ra.address_id " +
@@ -124,12 +124,10 @@ namespace torlato
 				object name_id = web_input_customer(db, request_id, a_param.name_id, a_param.customer_det);
 				web_input_address(db, request_id, true, a_param.address_id, a_param.address_det, name_id);
 				web_input_address(db, request_id, false, a_param.location_id, a_param.location_det, null);
-				for (int i = 1; i <= a_param.udf_dets.GetSize(); i++)
-				{
-					c__udf_details u = (c__udf_details)a_param.udf_dets[i];
-					db.execute("insert into web_input_answer (request_id, udf_number, udf_name, udf_data) values (@p0, @p1, @p2, @p3) " +
-						"on conflict (request_id, udf_number) do update set udf_data = excluded.udf_data", request_id, u.udf_number, u.udf_name, u.udf_data);
-				}
+				c__request_udf_list answers = new c__request_udf_list();
+				answers.udf_dets = a_param.udf_dets;
+				refused = store_udfs(db, "R", request_srf(db, request_id), request_id, answers, request_id);
+				if (refused != null) return merit_db.status(result, -1, refused);
 				db.commit();
 			}
 			return result;
