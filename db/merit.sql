@@ -995,3 +995,8 @@ insert into holiday (cal_code, holiday_type, date_from, date_to, holiday_name) v
 	('VIC', 'P', '2026-12-28', '2026-12-28', 'Boxing Day'),
 	('VIC', 'S', '2025-04-05', '2025-04-21', 'Term 1 holidays'), ('VIC', 'S', '2025-07-05', '2025-07-20', 'Term 2 holidays'),
 	('VIC', 'S', '2025-09-20', '2025-10-05', 'Term 3 holidays');
+
+-- intray_search (issue 12)
+-- No tables of its own. The request in-tray applies the officer's request filter (officer_filter, filter_type 'R'):
+-- filter_data, when given, is a filter expression over the in-tray row's columns (the fields of action_intray_details),
+-- as a DataWindow filter, e.g. priority = 'H' and finalised_ind = 'N'. filter_no 0 (or empty) is no filter.
