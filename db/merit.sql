@@ -1000,3 +1000,7 @@ insert into holiday (cal_code, holiday_type, date_from, date_to, holiday_name) v
 -- No tables of its own. The request in-tray applies the officer's request filter (officer_filter, filter_type 'R'):
 -- filter_data, when given, is a filter expression over the in-tray row's columns (the fields of action_intray_details),
 -- as a DataWindow filter, e.g. priority = 'H' and finalised_ind = 'N'. filter_no 0 (or empty) is no filter.
+
+-- notifications (issue 13)
+-- No tables of its own: every message is a notification row (attachments: the files sent, ';' between them); an ad hoc
+-- communication with a customer (made outside MERIT) has reason_sent 'Ad hoc customer notification'.
