@@ -252,10 +252,12 @@ create table function_type (
 	email_notify_subject varchar(200),
 	email_notify_message text,
 	sms_notify_message varchar(500),
+	request_completion char(1) not null default 'N',
 	active_ind char(1) not null default 'Y',
 	wb_ind char(1) not null default 'N',
 	oride_ind char(1) not null default 'N',
 	function_auto_help_notes char(1) not null default 'N',
+	allowance_no integer not null default 0, allowance_day integer not null default 0, allowance_month integer not null default 0,
 	primary key (service_code, request_code, function_code),
 	foreign key (service_code, request_code) references request_type
 );
@@ -516,7 +518,8 @@ create table reassign (
 	old_responsible varchar(10),
 	new_responsible varchar(10),
 	comments text,
-	active_ind char(1) not null default 'Y'
+	active_ind char(1) not null default 'Y',
+	change_date timestamp not null default now()
 );
 
 -- The audit of changes to requests (audit_type 'R', a_id the request) and actions ('A', a_id the action).
@@ -556,6 +559,7 @@ create table remark (
 	sent_to varchar(200),
 	sent_by varchar(60),
 	in_out varchar(3),
+	reason varchar(200), notify_type varchar(10), category_txt varchar(100), created_from varchar(30),
 	from_date timestamp,
 	to_date timestamp,
 	active_ind char(1) not null default 'Y'
@@ -588,6 +592,7 @@ create table portal_user (
 	security_question integer,
 	security_quest_answer varchar(200),
 	pw_reset_ind char(1) not null default 'N',
+	user_address varchar(200),
 	registered_date timestamp not null default now()
 );
 
@@ -692,13 +697,6 @@ create table quick_request (
 create table std_letter (
 	document_title varchar(100) primary key,
 	document_path varchar(500) not null
-);
-
--- The values of the UDF drop-downs, by look-up type.
-create table udf_ddlb (
-	look_type varchar(30) not null,
-	look_value varchar(100) not null,
-	primary key (look_type, look_value)
 );
 
 -- preferences (issue 4)
@@ -955,6 +953,8 @@ create table web_template (
 	request_code varchar(10) not null,
 	function_code varchar(10) not null,
 	web_template_data text,
+	category_desc varchar(200), category_url varchar(500), category_group varchar(30), app_id varchar(30),
+	show_ind char(1) not null default 'Y', bypass char(1) not null default 'N', payment_amt integer, changed_datetime timestamp not null default now(),
 	foreign key (service_code, request_code, function_code) references function_type
 );
 
@@ -995,6 +995,365 @@ insert into holiday (cal_code, holiday_type, date_from, date_to, holiday_name) v
 	('VIC', 'P', '2026-12-28', '2026-12-28', 'Boxing Day'),
 	('VIC', 'S', '2025-04-05', '2025-04-21', 'Term 1 holidays'), ('VIC', 'S', '2025-07-05', '2025-07-20', 'Term 2 holidays'),
 	('VIC', 'S', '2025-09-20', '2025-10-05', 'Term 3 holidays');
+
+-- catalogue (issue 6)
+-- In the core tables: workflow.prompt_for_time 'Y' asks the request's creator for the step's time (ws_get_srf_chk);
+-- function_type.request_completion, see srf_cust_notify.
+-- Help notes: a service's (request_code and function_code ''), a request type's (function_code '') or an SRF's;
+-- help_note_read: the officers who have read one.
+create table help_note (
+	service_code varchar(10) not null references service_type,
+	request_code varchar(10) not null default '',
+	function_code varchar(10) not null default '',
+	help_text text,
+	help_url varchar(500),
+	primary key (service_code, request_code, function_code)
+);
+
+create table help_note_read (
+	responsible_code varchar(10) not null references officer,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null default '',
+	function_code varchar(10) not null default '',
+	read_datetime timestamp not null default now(),
+	primary key (responsible_code, service_code, request_code, function_code)
+);
+
+-- An SRF's standard notes (a note may have several parts, note_no); {field} in note_text is a place-holder for a
+-- field of the request (a column of request, service_name, request_name, function_name, officer_name, the first
+-- customer's surname, given_names, pref_title, customer_name, the first address's house_number ... locality, postcode).
+create table standard_note (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	note_name varchar(60) not null,
+	note_no integer not null default 1,
+	note_text text not null,
+	primary key (service_code, request_code, function_code, note_name, note_no),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- An SRF's customer notifications: what the customer is sent about the workflow step at position_no (0: about the
+-- request itself), by notification_method 'EMAIL' or 'SMS'; edit_ind/sms_edit 'Y' let the officer edit the text.
+-- function_type.request_completion 'Y' tells the customer when the request is completed.
+create table srf_cust_notify (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	position_no integer not null default 0,
+	notification_method varchar(10) not null default 'EMAIL',
+	notification_reason varchar(200),
+	notification_subject varchar(200),
+	notification_msg text,
+	notification_sms varchar(500),
+	edit_ind char(1) not null default 'N',
+	sms_edit char(1) not null default 'N',
+	attach_name varchar(260),
+	attach_path varchar(500),
+	primary key (service_code, request_code, function_code, position_no),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- edms (issue 22)
+-- A request's links to documents of the document-management system (document_id: the document's number there).
+create table edms_link (
+	request_id integer not null references request,
+	document_id varchar(60) not null,
+	primary key (request_id, document_id)
+);
+
+-- messages (issue 23)
+-- Officers' messages to each other, optionally about a request.
+create table message (
+	message_id serial primary key,
+	message_date timestamp not null default now(),
+	message_subject varchar(200),
+	message_txt text,
+	sent_by_code varchar(10) not null references officer,
+	request_id integer references request
+);
+
+-- A message's recipients; read_ind 'Y' once the recipient has read it (it is then in their archive).
+create table message_recipient (
+	message_id integer not null references message,
+	sent_to_code varchar(10) not null references officer,
+	read_ind char(1) not null default 'N',
+	primary key (message_id, sent_to_code)
+);
+
+-- Chat lines between a portal user and an officer: received_ind 'Y' a line from the officer to the user, 'N' one
+-- from the user to the officer.
+create table chat_log (
+	chat_id serial primary key,
+	user_id varchar(100) not null references portal_user,
+	officer_code varchar(10) not null references officer,
+	received_ind char(1) not null,
+	chat_txt text not null,
+	chat_datetime timestamp not null default now()
+);
+
+-- officer summary (issue 18): the reports officers may run and the reports on their dashboards
+-- A report: access_type 'A' lets every role run it, 'R' only the role access_for; report_data holds its saved criteria.
+create table report (
+	report_no serial primary key,
+	report_name varchar(100) not null,
+	report_type varchar(60),
+	report_type_code varchar(30),
+	description text,
+	report_data text,
+	date_range_type varchar(10),
+	date_range_name varchar(60),
+	next_scheduled_report varchar(30),
+	access_type char(1) not null default 'A',
+	access_for varchar(10)
+);
+
+create table report_dashboard (
+	responsible_code varchar(10) not null references officer,
+	report_no integer not null references report,
+	order_no integer not null default 0,
+	primary key (responsible_code, report_no)
+);
+
+-- reports (issue 19)
+-- The numbered MERIT views: requests of a period counted per division, department, officer, service, request or
+-- function (report_type).
+create table merit_view (
+	report_no integer primary key,
+	mview_title varchar(100) not null,
+	mview_description text,
+	report_type varchar(20) not null
+);
+insert into merit_view values
+	(1, 'Requests by division', 'Requests received in the period per division', 'division'),
+	(2, 'Requests by department', 'Requests received in the period per department', 'department'),
+	(3, 'Requests by officer', 'Requests received in the period per responsible officer', 'officer'),
+	(4, 'Requests by service', 'Requests received in the period per service', 'service'),
+	(5, 'Requests by request type', 'Requests received in the period per service and request', 'request'),
+	(6, 'Requests by SRF', 'Requests received in the period per service, request and function', 'function');
+
+-- udfs (issue 11)
+-- User-defined fields (UDFs): udf_class 'R' for the requests of an SRF (its codes), 'N' names, 'A' addresses and
+-- 'F' facilities (codes ''). udf_type 'C' text, 'N' number, 'D' date, 'L' a value of the look-up type udf_looktype.
+-- access_type: the access types that show the UDF; save_type: the save types at which a mandatory UDF
+-- (udf_mandatory_ind 'Y') must be filled in; one letter each, null for all.
+create table udf_definition (
+	udf_class char(1) not null,
+	service_code varchar(10) not null default '',
+	request_code varchar(10) not null default '',
+	function_code varchar(10) not null default '',
+	udf_number integer not null,
+	udf_order integer not null default 0,
+	udf_name varchar(60) not null,
+	udf_type char(1) not null default 'C',
+	udf_looktype varchar(30),
+	udf_depends integer,
+	udf_op_code varchar(10),
+	udf_dep_value varchar(100),
+	udf_fld_size integer,
+	udf_mandatory_ind char(1) not null default 'N',
+	udf_active_ind char(1) not null default 'Y',
+	udf_action_reqd varchar(10),
+	udf_action_comp varchar(10),
+	udf_level varchar(10),
+	showtext_inline char(1) not null default 'N',
+	show_text text,
+	access_type varchar(10),
+	save_type varchar(10),
+	primary key (udf_class, service_code, request_code, function_code, udf_number)
+);
+
+-- A UDF's value for a request, name, address or facility (key_id, as udf_class says).
+create table udf_value (
+	udf_class char(1) not null,
+	key_id integer not null,
+	udf_number integer not null,
+	udf_data varchar(4000),
+	primary key (udf_class, key_id, udf_number)
+);
+
+-- The drop-down values of a UDF look-up type.
+create table udf_ddlb (
+	udf_looktype varchar(30) not null,
+	ddlb_code varchar(30) not null,
+	ddlb_desc varchar(100),
+	primary key (udf_looktype, ddlb_code)
+);
+
+-- portal (issue 24)
+-- In the core tables: portal_user.user_address, the address the customer gave on the portal; portal_user.pw_reset_ind
+-- 'Y' once the security question was answered, until the new password is set. web_template's categories are the request
+-- categories of the portal and the apps: app_id the app they are for (null: every app), category_group the portal's
+-- group (portal_tile), changed_datetime when last changed; a category is active while its SRF is web-enabled (wb_ind).
+-- The security questions a portal user picks one of (portal_user.security_question).
+create table portal_question (
+	question_no integer primary key,
+	question_txt varchar(200) not null
+);
+insert into portal_question values (1, 'What was the name of your first pet?'), (2, 'What is your mother''s maiden name?'),
+	(3, 'In what town or city were you born?'), (4, 'What was the name of your first school?'), (5, 'What was the make of your first car?');
+
+-- The tiles of a portal screen, in tile_no order; category_group: the request categories (web_template) the tile opens.
+create table portal_tile (
+	screen varchar(30) not null,
+	tile_no integer not null,
+	tile_name varchar(60) not null,
+	tile_tip varchar(200),
+	tile_source varchar(500),
+	tile_icon varchar(260),
+	tile_color varchar(20),
+	category_group varchar(30),
+	primary key (screen, tile_no)
+);
+
+-- The services the portal offers, in order_no order: list_type 'P' lists the customer's properties (their name's addresses),
+-- 'D' their community directory entries, 'L' is a link to another site (ext_id its address).
+create table portal_service (
+	service_id varchar(30) primary key,
+	service_desc varchar(100) not null,
+	list_type char(1) not null default 'P',
+	ext_id varchar(500),
+	prop_type_code integer,
+	order_no integer not null default 0
+);
+
+-- A portal user's reminders: due on remind_date, then every repeat_days / repeat_months; sent_ind 'Y' once sent.
+create table reminder (
+	remind_guid varchar(40) primary key,
+	user_id varchar(100) not null references portal_user,
+	remind_date timestamp not null,
+	remind_type varchar(30),
+	remind_text text,
+	repeat_days integer not null default 0,
+	repeat_months integer not null default 0,
+	active_ind char(1) not null default 'Y',
+	sent_ind char(1) not null default 'N'
+);
+
+-- actions (issue 14): no tables of its own.
+-- An action filter's filter_data (officer_filter.filter_type 'A'): conditions "field=value", one a line or separated by
+-- ";", that every action the in-tray shows meets. Fields: service_code, request_code, function_code, action_required,
+-- priority_code, status_code, escalated_ind, officer (the action officer), centre_code, division_code, department_code,
+-- overdue ('Y' past its due date, else 'N').
+-- Actions added by hand, outside the workflow, have position_no -1, which no workflow step follows.
+
+-- bookings (issue 20)
+-- In the core tables: function_type.allowance_no, how many times a year a property may use the SRF, in the allowance
+-- year that starts on allowance_day/allowance_month (0: 1 January). A request is booked on its due date, in the area
+-- (address.area_group) of its location address.
+-- An SRF's booking set-up in an area (area_code '' all areas): booking_type 'B' a service booked on the days that count
+-- (the include_ flags and the calendar's holidays) from response days after the day asked, 'E' an event on event_date;
+-- max_count the places of a date.
+create table booking (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	area_code varchar(10) not null default '',
+	area_name varchar(60),
+	sub_area varchar(60),
+	provider_code varchar(10) references provider,
+	booking_type char(1) not null default 'B',
+	max_count integer not null,
+	response integer not null default 0,
+	include_saturday char(1) not null default 'N',
+	include_sunday char(1) not null default 'N',
+	include_holidays char(1) not null default 'N',
+	include_sholidays char(1) not null default 'N',
+	calendar_code varchar(10),
+	event_name varchar(100),
+	event_date date,
+	primary key (service_code, request_code, function_code, area_code),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- The dates on which an SRF's bookings are stopped.
+create table booking_stop (
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	booking_date date not null,
+	stopped_by varchar(10),
+	primary key (service_code, request_code, function_code, booking_date)
+);
+
+-- A property's uses of an SRF's yearly allowance (type_ind as the client gives it).
+create table annual_allowance (
+	allowance_id serial primary key,
+	property_no varchar(20) not null,
+	address_id integer references address,
+	service_code varchar(10) not null,
+	request_code varchar(10) not null,
+	function_code varchar(10) not null,
+	allowance_datetime timestamp not null,
+	number_used integer not null,
+	type_ind varchar(10),
+	responsible_code varchar(10),
+	foreign key (service_code, request_code, function_code) references function_type
+);
+
+-- Portal appointments: their types and reasons (code_type 'TYPE' or 'REASON'), the times that may be booked, and the
+-- customers' appointments (status_ind 'A' booked, 'C' cancelled; a time holds one booked appointment). Files sent with
+-- an appointment are remarks (note_class 'F') of the customer's name, note_code the appointment.
+create table appt_code (
+	code_type varchar(10) not null,
+	code_code varchar(20) not null,
+	code_desc varchar(100) not null,
+	primary key (code_type, code_code)
+);
+
+create table appt_slot (
+	appt_date_guid varchar(40) primary key,
+	appt_type varchar(20) not null,
+	appt_reason varchar(20) not null,
+	appt_datetime timestamp not null,
+	appt_location varchar(200)
+);
+
+create table appointment (
+	appoint_guid varchar(40) primary key,
+	appt_date_guid varchar(40) not null references appt_slot,
+	name_id integer not null references names,
+	appoint_comment text,
+	status_ind char(1) not null default 'A',
+	booked_datetime timestamp not null default now()
+);
+create unique index appointment_booked on appointment (appt_date_guid) where status_ind = 'A';
+
+-- web input (issue 21)
+-- The answers to the SRF's questions given with a request submitted on the web.
+create table web_input_answer (
+	request_id integer not null references request,
+	udf_number integer not null,
+	udf_name varchar(100),
+	udf_data text,
+	primary key (request_id, udf_number)
+);
+
+-- request_change (issue 9)
+-- A request's suspensions, from suspend_from to suspend_to (null: until activated), open_ind 'Y' while it lasts;
+-- activating the request ends it (open_ind 'N', suspend_to when it was activated).
+create table request_suspend (
+	suspend_id serial primary key,
+	request_id integer not null references request,
+	suspend_from timestamp not null,
+	suspend_to timestamp,
+	suspend_by varchar(10),
+	open_ind char(1) not null default 'Y',
+	comments text
+);
+
+-- request_view (issue 8)
+-- The work orders raised for a request in the works system: its work request and work order, with their statuses.
+create table workorder (
+	request_id integer not null references request,
+	work_request_id varchar(30) not null,
+	work_request_status varchar(30),
+	workorder_id varchar(30),
+	date_created date,
+	workorder_status varchar(30),
+	date_completed date,
+	primary key (request_id, work_request_id)
+);
 
 -- intray_search (issue 12)
 -- No tables of its own. The request in-tray applies the officer's request filter (officer_filter, filter_type 'R'):

@@ -25,7 +25,7 @@ namespace torlato
 		private const string settings_sql = "select ini_name, ini_data from merit_ini where ini_group = 'SETTINGS'";
 
 		// Officers with their centre, division and department names and their open requests and actions.
-		private const string officers_sql = "select o.responsible_code, o.surname, o.given_names, o.telephone, o.supervisor_code, o.user_id, " +
+		internal const string officers_sql = "select o.responsible_code, o.surname, o.given_names, o.telephone, o.supervisor_code, o.user_id, " +
 			"o.email_address as mail_id, o.data_group as group_code, o.status_ind, o.alternate_officer as other_officer, o.terminate_ind, o.fax_no, " +
 			"o.level_no, o.div_code, o.dep_code, o.mobile_no, o.location, o.officer_type, o.provider_no, o.comments, o.calendar_code, o.security_group, " +
 			"o.class as class_name, c.centre_name, v.division_name as div_name, d.department_name as dep_name, " +
@@ -397,7 +397,7 @@ namespace torlato
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
 				// Kept as System.String: the generated udf_ddlb_list.FromPB casts each element to it.
-				foreach (DataRow row in db.select("select look_value from udf_ddlb where look_type = @p0 order by look_value", look_type).Rows)
+				foreach (DataRow row in db.select("select coalesce(ddlb_desc, ddlb_code) from udf_ddlb where udf_looktype = @p0 order by 1", look_type).Rows)
 					result.udf_ddlb_det[result.udf_ddlb_det.GetSize() + 1] = (string)row[0];
 			}
 			return result;
