@@ -24,7 +24,7 @@ namespace torlato
 			"left join officer o on o.responsible_code = r.officer_responsible_code ";
 
 		// The in-tray row of a request, with its first open action (a) and, in status, the caller's (@p0) colour for its status.
-		private const string intray_columns = "r.request_id, a.action_id, a.assign_datetime as assign_date, a.assign_datetime as assign_time, " +
+		private static readonly string intray_columns = "r.request_id, a.action_id, a.assign_datetime as assign_date, a.assign_datetime as assign_time, " +
 			"r.due_datetime as due_date, r.due_datetime as due_time, r.priority_code as priority, p.priority_name, a.assign_name, a.reason_assigned, " +
 			"c.surname as customer_surname, c.given_names as customer_given_name, c.company_name, c.name_id, s.service_name, t.request_name, f.function_name, " +
 			"r.service_code, r.request_code, r.function_code, r.request_datetime as request_date, r.request_datetime as request_time, r.provider_code as provider, " +
@@ -35,8 +35,8 @@ namespace torlato
 			"ca.street_type as customer_street_type, ca.locality as customer_locality_name, ca.gis_x_coord as customer_gis_x_coord, ca.gis_y_coord as customer_gis_y_coord, " +
 			"l.address_id as location_id, l.house_number as location_house_no, l.house_suffix as location_house_suffix, l.street_name as location_street_name, " +
 			"l.street_type as location_street_type, l.locality as location_locality_name, l.gis_x_coord as location_gis_x_coord, l.gis_y_coord as location_gis_y_coord, " +
-			"trim(concat_ws(' ', concat(l.house_number, l.house_suffix), l.street_name, l.street_type, l.locality)) as location_address, fa.facility_name, fa.facility_type, " +
-			"trim(concat_ws(' ', concat(fd.house_number, fd.house_suffix), fd.street_name, fd.street_type, fd.locality)) as facility_address, " +
+			c__ws_traveller.address_line("l") + " as location_address, fa.facility_name, fa.facility_type, " +
+			c__ws_traveller.address_line("fd") + " as facility_address, " +
 			"case when a.action_id is null then 'N' else 'Y' end as with_action, " +
 			"(select count(*) from remark m where m.request_id = r.request_id and m.note_class = 'N' and m.active_ind = 'Y') as notes_cnt, " +
 			"case when r.finalised_ind = 'Y' then op.reqlist_close when r.status_code = 'S' then op.reqlist_susp when r.escalated_ind = 'Y' then op.reqlist_esc " +
@@ -73,9 +73,9 @@ namespace torlato
 		// The dates an in-tray can be dated by (date_type, empty the request date).
 		private static readonly string[] intray_dates = { "", "r.request_datetime", "R", "r.request_datetime", "D", "r.due_datetime", "I", "r.input_datetime", "S", "r.status_datetime" };
 
-		private const string history_columns = "r.request_id, r.request_datetime as request_date, r.due_datetime as due_date, s.service_name, t.request_name, f.function_name, " +
+		private static readonly string history_columns = "r.request_id, r.request_datetime as request_date, r.due_datetime as due_date, s.service_name, t.request_name, f.function_name, " +
 			"r.service_code, r.request_code, r.function_code, r.finalised_ind, r.count_only, trim(concat_ws(' ', c.given_names, c.surname)) as customer_name, " +
-			"trim(concat_ws(' ', concat(l.house_number, l.house_suffix), l.street_name, l.street_type, l.locality)) as location";
+			c__ws_traveller.address_line("l") + " as location";
 
 		// The address's parts (@p3 the street, then house number, suffix, street type and locality; each but the street only when given).
 		private const string address_match = " join request_address ra on ra.request_id = r.request_id join address d on d.address_id = ra.address_id " +
@@ -295,8 +295,8 @@ namespace torlato
 				"from names n where concat_ws(' ', n.given_names, n.surname) ilike '%' || @p0 || '%' or n.company_name ilike '%' || @p0 || '%' " +
 				"or n.email_address ilike '%' || @p0 || '%' order by n.surname, n.given_names, n.name_id limit @p1",
 			"A", "select 'A' as result_type, d.address_id::text as key_id, d.property_no as result_code, " +
-				"trim(concat_ws(' ', concat(d.house_number, d.house_suffix), d.street_name, d.street_type, d.locality)) as description from address d " +
-				"where concat_ws(' ', concat(d.house_number, d.house_suffix), d.street_name, d.street_type, d.locality, d.address_desc) ilike '%' || @p0 || '%' " +
+				address_line("d") + " as description from address d " +
+				"where " + address_line("d") + " ilike '%' || @p0 || '%' or d.address_desc ilike '%' || @p0 || '%' " +
 				"order by description, d.address_id limit @p1",
 			"F", "select 'F' as result_type, fa.facility_id::text as key_id, fa.facility_type as result_code, fa.facility_name as description from facility fa " +
 				"where fa.active_ind = 'Y' and (fa.facility_name ilike '%' || @p0 || '%' or fa.facility_no = @p0) order by fa.facility_name limit @p1",
@@ -348,11 +348,11 @@ namespace torlato
 				db.retrieve(result.action_list_dets, "select ac.action_id, r.request_id, concat_ws(' - ', s.service_name, t.request_name, f.function_name) as srf_name, " +
 					"trim(concat_ws(' ', c.given_names, c.surname)) as customer_name, c.email_address as customer_email, c.telephone as customer_phone, " +
 					"c.mobile_no as customer_mobile, c.name_id, c.name_type, l.address_id as location_id, " +
-					"trim(concat_ws(' ', concat(l.house_number, l.house_suffix), l.street_name, l.street_type, l.locality)) as location_address, " +
-					"trim(concat_ws(' ', concat(ca.house_number, ca.house_suffix), ca.street_name, ca.street_type, ca.locality)) as customer_address, " +
+					address_line("l") + " as location_address, " +
+					address_line("ca") + " as customer_address, " +
 					"ac.finalised_ind as completed_ind, r.request_datetime as received_date, ac.due_datetime as due_date, trim(concat_ws(' ', ao.given_names, ao.surname)) as officer_name, " +
 					"ac.action_officer_code as officer_code, ac.in_time_ind as intime_ind, st.status_name as request_status, r.request_description as request_details, " +
-					"q.assign_name as action_reqd_name, fa.facility_name, trim(concat_ws(' ', concat(fd.house_number, fd.house_suffix), fd.street_name, fd.street_type, fd.locality)) as facility_address " +
+					"q.assign_name as action_reqd_name, fa.facility_name, " + address_line("fd") + " as facility_address " +
 					"from action ac join request r on r.request_id = ac.request_id" + c__ws_merit_request.request_joins + "join officer ao on ao.responsible_code = ac.action_officer_code " +
 					"left join action_required q on q.service_code = r.service_code and q.request_code = r.request_code and q.function_code = r.function_code and q.assign_code = ac.action_required " +
 					"left join status_type st on st.status_code = r.status_code where ac.status_code <> 'D' and ac.due_datetime >= @p0 and ac.due_datetime < @p1 " +

@@ -166,11 +166,11 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
-				DataTable found = db.select("select f.insurance_officer, r.request_id as \"Request\", concat_ws(' - ', s.service_name, t.request_name, f.function_name) as \"SRF\", " +
-					"to_char(r.request_datetime, 'YYYY-MM-DD HH24:MI') as \"Received\", to_char(r.due_datetime, 'YYYY-MM-DD HH24:MI') as \"Due\", " +
-					"trim(concat_ws(' ', concat(l.house_number, l.house_suffix), l.street_name, l.street_type, l.locality)) as \"Location\", fa.facility_name as \"Facility\", " +
-					"trim(concat_ws(' ', c.given_names, c.surname, c.company_name)) as \"Customer\", c.telephone as \"Telephone\", c.email_address as \"E-mail\", " +
-					"r.refer_no as \"Reference\", r.request_description as \"Description\" from request r" + request_joins + "where r.request_id = @p0", request_id);
+				DataTable found = db.select("select f.insurance_officer, d.request_id as \"Request\", d.srf_txt as \"SRF\", to_char(d.request_datetime, 'YYYY-MM-DD HH24:MI') as \"Received\", " +
+					"to_char(d.due_datetime, 'YYYY-MM-DD HH24:MI') as \"Due\", d.status as \"Status\", d.location_txt as \"Location\", d.facility_name as \"Facility\", " +
+					"d.customer_txt as \"Customer\", d.customer_phone as \"Telephone\", d.customer_email as \"E-mail\", d.refer_no as \"Reference\", " +
+					"d.request_description as \"Description\" from (" + details_sql + ") d join function_type f on f.service_code = d.service_code " +
+					"and f.request_code = d.request_code and f.function_code = d.function_code", request_id, db.responsible_code);
 				if (found.Rows.Count == 0) return merit_db.status(result, -1, "Unknown request: " + request_id);
 				DataRow row = found.Rows[0];
 				if (row["insurance_officer"] == DBNull.Value) return merit_db.status(result, -1, "The request's SRF has no insurance officer");
