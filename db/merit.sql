@@ -1230,11 +1230,8 @@ create table reminder (
 	sent_ind char(1) not null default 'N'
 );
 
--- actions (issue 14): no tables of its own.
--- An action filter's filter_data (officer_filter.filter_type 'A'): conditions "field=value", one a line or separated by
--- ";", that every action the in-tray shows meets. Fields: service_code, request_code, function_code, action_required,
--- priority_code, status_code, escalated_ind, officer (the action officer), centre_code, division_code, department_code,
--- overdue ('Y' past its due date, else 'N').
+-- actions (issue 14): no tables of its own. An action filter (officer_filter, filter_type 'A') is a filter expression
+-- over the action in-tray row's columns, as the request in-tray's (issue 12).
 -- Actions added by hand, outside the workflow, have position_no -1, which no workflow step follows.
 
 -- bookings (issue 20)
@@ -1349,7 +1346,7 @@ create table workorder (
 );
 
 -- intray_search (issue 12)
--- No tables of its own. The request in-tray applies the officer's request filter (officer_filter, filter_type 'R'):
+-- No tables of its own. The in-trays apply the officer's filter (officer_filter, filter_type 'R' requests, 'A' actions):
 -- filter_data, when given, is a filter expression over the in-tray row's columns (the fields of action_intray_details),
 -- as a DataWindow filter, e.g. priority = 'H' and finalised_ind = 'N'. filter_no 0 (or empty) is no filter.
 

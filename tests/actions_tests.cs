@@ -26,11 +26,10 @@ namespace torlato.tests
 			officer("G14B", null);
 			int request_id = merit.request("G14T", "Broken bench");
 			int action_id = action_of(request_id, "INSP");
-			int filter = Convert.ToInt32(merit.scalar("insert into officer_filter (responsible_code, filter_type, filter_name, filter_data) values (@p0, 'A', 'G14 bench', 'service_code=G14T; overdue=N') returning filter_no", merit.officer));
+			int filter = Convert.ToInt32(merit.scalar("insert into officer_filter (responsible_code, filter_type, filter_name, filter_data) values (@p0, 'A', 'G14 bench', 'service_code = ''G14T''') returning filter_no", merit.officer));
 
 			action_intray_details row = Assert.Single(actions.ws_get_action_intray_v5(merit.user, merit.password, "", filter, DateTime.MinValue, DateTime.MinValue, "", "").action_intray_det);
 			Assert.Equal(action_id, row.action_id);
-			Assert.Equal("Open", row.status);
 			Assert.Equal(new[] { "DONE" }, row.outcome_code_list);
 			action_details details = actions.ws_get_action_details(merit.user, merit.password, row.action_id);
 			Assert.Equal("INSP Inspect Open Y", details.reason_assigned + " " + details.reason_assigned_name + " " + details.status + " " + details.change_action_officer);
@@ -131,18 +130,17 @@ namespace torlato.tests
 				"(@p0, 'FIX', 'G14D', '2030-08-01', 'S', 'N'), (@p0, 'FIX', 'G14D', '2030-09-01', 'C', 'N'), (@p0, 'FIX', 'G14E', '2030-09-01', 'O', 'N')", request_id);
 
 			action_intray_list group = actions.ws_get_action_intray_v5("g14c", "pw", "G14G", 0, DateTime.MinValue, DateTime.MinValue, "", "D");
-			Assert.Equal(new[] { "Overdue", "Open", "Escalated", "Suspended" }, group.action_intray_det.Select(r => r.status));
-			Assert.Equal(new[] { "red,pink", "black", "orange", "grey" }, group.action_intray_det.Select(r => r.escalated_intime));
+			Assert.Equal(new[] { "red", "black", "orange", "grey" }, group.action_intray_det.Select(r => r.status));
 			Assert.Equal(new DateTime(2001, 6, 1), group.min_intray_date);
 			Assert.Equal(new DateTime(2030, 8, 1), group.max_intray_date);
 			Assert.Equal(2, actions.ws_get_action_intray("g14c", "pw", "", 0, DateTime.MinValue, DateTime.MinValue).action_intray_det.Length);
-			Assert.Equal(new[] { "Open", "Escalated" }, actions.ws_get_action_intray_v5("g14c", "pw", "G14G", 0, new DateTime(2030, 6, 1), new DateTime(2030, 7, 1), "", "D").action_intray_det.Select(r => r.status));
+			Assert.Equal(new[] { "black", "orange" }, actions.ws_get_action_intray_v5("g14c", "pw", "G14G", 0, new DateTime(2030, 6, 1), new DateTime(2030, 7, 1), "", "D").action_intray_det.Select(r => r.status));
 
 			merit.sql("insert into officer_filter (responsible_code, filter_type, filter_name, filter_share, group_code, filter_data) values " +
-				"('G14D', 'A', 'G14 fixes', 'Y', 'G14G', 'action_required=FIX'), ('G14E', 'A', 'G14 other', 'N', 'G14H', ''), ('G14C', 'A', 'G14 bad', 'N', null, 'r.service_code=X')");
-			Assert.Equal("Suspended", Assert.Single(actions.ws_get_action_intray_v5("g14c", "pw", "G14G", 0, DateTime.MinValue, DateTime.MinValue, "G14 fixes", "").action_intray_det).status);
+				"('G14D', 'A', 'G14 fixes', 'Y', 'G14G', 'reason_assigned = ''FIX'''), ('G14E', 'A', 'G14 other', 'N', 'G14H', ''), ('G14C', 'A', 'G14 bad', 'N', null, 'r.service_code = ''X''')");
+			Assert.Equal("grey", Assert.Single(actions.ws_get_action_intray_v5("g14c", "pw", "G14G", 0, DateTime.MinValue, DateTime.MinValue, "G14 fixes", "").action_intray_det).status);
 			Assert.Equal("Unknown filter: G14 other", actions.ws_get_action_intray_v5("g14c", "pw", "G14G", 0, DateTime.MinValue, DateTime.MinValue, "G14 other", "").ws_message);
-			Assert.Equal("Unknown filter condition: r.service_code=X", actions.ws_get_action_intray_v5("g14c", "pw", "", 0, DateTime.MinValue, DateTime.MinValue, "G14 bad", "").ws_message);
+			Assert.StartsWith("Invalid filter: ", actions.ws_get_action_intray_v5("g14c", "pw", "", 0, DateTime.MinValue, DateTime.MinValue, "G14 bad", "").ws_message);
 			Assert.Equal("Date from is after date to", actions.ws_get_action_intray("g14c", "pw", "", 0, new DateTime(2030, 2, 1), new DateTime(2030, 1, 1)).ws_message);
 			Assert.Equal("Unknown date type: X", actions.ws_get_action_intray_v5("g14c", "pw", "", 0, DateTime.MinValue, DateTime.MinValue, "", "X").ws_message);
 		}

@@ -133,13 +133,34 @@ namespace torlato
 			return result;
 		}
 
-		// The conditions an action filter's filter_data may hold, "field=value", one a line or separated by ";", all of
-		// which an action in the in-tray meets: each field with the expression it compares.
-		private static readonly string[] filter_fields = {
-			"service_code", "r.service_code", "request_code", "r.request_code", "function_code", "r.function_code", "action_required", "a.action_required",
-			"priority_code", "a.priority_code", "status_code", "a.status_code", "escalated_ind", "a.escalated_ind", "officer", "a.action_officer_code",
-			"centre_code", "r.centre_code", "division_code", "r.division_code", "department_code", "r.department_code",
-			"overdue", "case when a.due_datetime < now() then 'Y' else 'N' end" };
+		// The rows of an in-tray query that the caller's in-tray filter of the type ("R" requests, "A" actions; by number,
+		// else by name; none when neither is given) selects: its filter_data is a DataWindow-style filter expression over
+		// the query's columns. Null with the message when there is no such filter or its expression can't be used.
+		internal static DataRow[] intray_rows(merit_db db, string filter_type, string filter_no, string filter_name, string sql, object[] args, out string message)
+		{
+			message = null;
+			string filter = null;
+			if ((!blank(filter_no) && filter_no != "0") || !blank(filter_name))
+			{
+				DataTable found = db.select("select f.filter_data from officer_filter f join officer o on o.responsible_code = @p0 where f.filter_type = @p3 " +
+					"and (f.filter_no::text = @p1 or (@p1 in ('', '0') and f.filter_name = @p2)) and " + officers_filter, db.responsible_code, filter_no.Trim(), filter_name, filter_type);
+				if (found.Rows.Count == 0)
+				{
+					message = "Unknown filter: " + (blank(filter_no) || filter_no == "0" ? filter_name : filter_no);
+					return null;
+				}
+				filter = Convert.ToString(found.Rows[0][0]);
+			}
+			try
+			{
+				return db.select(sql, args).Select(filter);
+			}
+			catch (InvalidExpressionException e)
+			{
+				message = "Invalid filter: " + e.Message;
+				return null;
+			}
+		}
 
 		public c__action_intray_list ws_get_action_intray(PBString user_id, PBString password, PBString data_group, PBLong filter_no, PBDate from_date, PBDate to_date)
 		{
@@ -153,10 +174,9 @@ namespace torlato
 
 		// The open and suspended actions of the caller (data_group blank) or of the officers of the data group that the
 		// caller's action filter (filter_no, else filter_name; neither: all) selects, whose date (date_type "D" due, "R"
-		// request, else assigned) is within the days from_date to to_date when given, by due date. status names the
-		// colour a row is shown in: Suspended, Escalated, Overdue or Open; escalated_intime the caller's colours for it
-		// (officer_options' actlist_ text and background, "text,background"). min/max_intray_date span the dates of the
-		// actions selected before the date range.
+		// request, else assigned) is within the days from_date to to_date when given, by due date. status is the caller's
+		// colour for the row (officer_options' actlist_ colour of a suspended, escalated, overdue or open action).
+		// min/max_intray_date span the dates of the actions selected before the date range.
 		private static c__action_intray_list intray(PBString user_id, PBString password, string data_group, int filter_no, string filter_name, DateTime from_date, DateTime to_date, string date_type)
 		{
 			c__action_intray_list result = new c__action_intray_list();
@@ -168,21 +188,6 @@ namespace torlato
 				if (from_date != DateTime.MinValue && to_date != DateTime.MinValue && from_date > to_date) return merit_db.status(result, -1, "Date from is after date to");
 				List<object> args = new List<object> { db.responsible_code, data_group };
 				string where = " where a.status_code in ('O', 'S') and " + (blank(data_group) ? "a.action_officer_code = @p0" : "o.data_group = @p1");
-				if (filter_no > 0 || !blank(filter_name))
-				{
-					DataTable filter = db.select("select f.filter_data from officer_filter f join officer o on o.responsible_code = @p0 where f.filter_type = 'A' " +
-						"and (f.filter_no = @p1 or (@p1 = 0 and f.filter_name = @p2)) and " + officers_filter, db.responsible_code, filter_no, filter_name);
-					if (filter.Rows.Count == 0) return merit_db.status(result, -1, "Unknown filter: " + (filter_no > 0 ? filter_no.ToString() : filter_name));
-					foreach (string condition in Convert.ToString(filter.Rows[0][0]).Split(';', '\n'))
-					{
-						if (blank(condition)) continue;
-						string[] pair = condition.Split(new char[] { '=' }, 2);
-						int i = Array.IndexOf(filter_fields, pair[0].Trim());
-						if (i < 0 || i % 2 == 1 || pair.Length < 2) return merit_db.status(result, -1, "Unknown filter condition: " + condition.Trim());
-						args.Add(pair[1].Trim());
-						where += " and " + filter_fields[i + 1] + " = @p" + (args.Count - 1);
-					}
-				}
 				string tables = action_joins + "left join officer_options p on p.responsible_code = @p0 left join provider pv on pv.provider_no = r.provider_code " +
 					"left join centre ce on ce.centre_code = r.centre_code left join how_received hr on hr.how_received_code = r.how_received_code left join facility fa on fa.facility_id = r.facility_id " +
 					"left join lateral (select n.* from request_name rn join names n on n.name_id = rn.name_id where rn.request_id = r.request_id order by n.name_id limit 1) c on true " +
@@ -200,7 +205,8 @@ namespace torlato
 					args.Add(to_date.Date.AddDays(1));
 					where += " and " + date + " < @p" + (args.Count - 1);
 				}
-				db.retrieve(result.action_intray_det, "select r.request_id, a.action_id, a.assign_datetime as assign_date, a.assign_datetime as assign_time, a.due_datetime as due_date, " +
+				string message;
+				DataRow[] rows = intray_rows(db, "A", filter_no.ToString(), filter_name, "select r.request_id, a.action_id, a.assign_datetime as assign_date, a.assign_datetime as assign_time, a.due_datetime as due_date, " +
 					"a.due_datetime as due_time, a.priority_code as priority, pr.priority_name, ar.assign_name, c.name_id, c.surname as customer_surname, c.given_names as customer_given_name, " +
 					"c.company_name, s.service_name, t.request_name, f.function_name, r.request_datetime as request_date, r.request_datetime as request_time, pv.provider_name as provider, " +
 					"o.surname as officer_surname, o.given_names as officer_given_name, o.user_id, a.action_officer_code as officer_code, dv.division_name as division, dp.department_name, " +
@@ -213,13 +219,15 @@ namespace torlato
 					"coalesce(a.outcome_datetime, a.assign_datetime) as status_date, coalesce(a.outcome_datetime, a.assign_datetime) as status_time, r.count_only, ce.centre_name, " +
 					"hr.how_received_name as how_received, concat_ws('/', r.service_code, r.request_code, r.function_code) as srf, r.service_code, r.request_code, r.function_code, " +
 					"(select count(*) from remark where action_id = a.action_id) as notes_cnt, " +
-					"case when a.status_code = 'S' then 'Suspended' when a.escalated_ind = 'Y' then 'Escalated' when a.due_datetime < now() then 'Overdue' else 'Open' end as status, " +
-					"case when a.status_code = 'S' then concat_ws(',', p.actlist_susp, p.actlist_susp_background) when a.escalated_ind = 'Y' then concat_ws(',', p.actlist_esc, p.actlist_esc_background) " +
-					"when a.due_datetime < now() then concat_ws(',', p.actlist_odue, p.actlist_odue_background) else concat_ws(',', p.actlist_open, p.actlist_open_background) end as escalated_intime" +
-					tables + where + " order by a.due_datetime, a.action_id", args.ToArray());
-				for (int i = 1; i <= result.action_intray_det.GetSize(); i++)
+					"case when a.status_code = 'S' then p.actlist_susp when a.escalated_ind = 'Y' then p.actlist_esc when a.due_datetime < now() then p.actlist_odue " +
+					"else p.actlist_open end as status" +
+					tables + where + " order by a.due_datetime, a.action_id", args.ToArray(), out message);
+				if (rows == null) return merit_db.status(result, -1, message);
+				foreach (DataRow row in rows)
 				{
-					c__action_intray_details d = (c__action_intray_details)result.action_intray_det[i];
+					c__action_intray_details d = new c__action_intray_details();
+					merit_db.fill(d, row);
+					result.action_intray_det[result.action_intray_det.GetSize() + 1] = d;
 					string outcomes = " from action_completed where service_code = @p0 and request_code = @p1 and function_code = @p2 and assign_code = @p3 and active_ind = 'Y' order by action_name";
 					db.retrieve(d.outcome_code_list, "select action_code" + outcomes, d.service_code, d.request_code, d.function_code, d.reason_assigned);
 					db.retrieve(d.outcome_name_list, "select action_name" + outcomes, d.service_code, d.request_code, d.function_code, d.reason_assigned);

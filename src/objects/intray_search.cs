@@ -100,29 +100,15 @@ namespace torlato
 				if (date_index < 0 || date_index % 2 == 1) return merit_db.status(result, -1, "Unknown date type: " + date_type);
 				DateTime from = from_date, to = to_date;
 				if (from != DateTime.MinValue && to != DateTime.MinValue && from.Date > to.Date) return merit_db.status(result, -1, "The from date is after the to date");
-				string number = ((string)filter_no).Trim(), group = ((string)data_group).Trim(), filter = null;
-				if (number == "0") number = "";
-				if (number != "" || !c__ws_merit_action.blank(filter_name))
-				{
-					DataTable found = db.select("select f.filter_data from officer_filter f join officer o on o.responsible_code = @p0 where f.filter_type = 'R' " +
-						"and (f.filter_no::text = @p1 or (@p1 = '' and f.filter_name = @p2)) and " + c__ws_merit_action.officers_filter, db.responsible_code, number, filter_name);
-					if (found.Rows.Count == 0) return merit_db.status(result, -1, "Unknown filter: " + (number == "" ? (string)filter_name : number));
-					filter = Convert.ToString(found.Rows[0]["filter_data"]);
-				}
+				string group = ((string)data_group).Trim();
 				string column = intray_dates[date_index + 1];
 				List<object> args = new List<object> { db.responsible_code, group == "" ? db.responsible_code : group };
 				string sql = "select " + column + " as intray_date, " + intray_columns + (group == "" ? " and r.officer_responsible_code = @p1" : " and o.data_group = @p1");
 				if (from != DateTime.MinValue) { args.Add(from.Date); sql += " and " + column + " >= @p" + (args.Count - 1); }
 				if (to != DateTime.MinValue) { args.Add(to.Date.AddDays(1)); sql += " and " + column + " < @p" + (args.Count - 1); }
-				DataRow[] rows;
-				try
-				{
-					rows = db.select(sql + " order by r.due_datetime, r.request_id", args.ToArray()).Select(filter);
-				}
-				catch (InvalidExpressionException e)
-				{
-					return merit_db.status(result, -1, "Invalid filter: " + e.Message);
-				}
+				string message;
+				DataRow[] rows = c__ws_merit_action.intray_rows(db, "R", filter_no, filter_name, sql + " order by r.due_datetime, r.request_id", args.ToArray(), out message);
+				if (rows == null) return merit_db.status(result, -1, message);
 				DateTime min = DateTime.MaxValue, max = DateTime.MinValue;
 				foreach (DataRow row in rows)
 				{
