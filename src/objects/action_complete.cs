@@ -128,7 +128,7 @@ namespace torlato
 			int action_id = (int)db.scalar("insert into action (request_id, position_no, after_pos_no, action_required, action_officer_code, assign_datetime, due_datetime, priority_code, prompt_datetime, udf_values) " +
 				"values (@p0, @p1, @p2, @p3, nullif(@p4, ''), @p5, @p6::timestamp, coalesce(@p7, @p8), @p9::timestamp, nullif(@p10, '')) returning action_id", request_id, step["position_no"], step["after_position_no"],
 				assign_code, officer, now, due_at, step["priority_code"], request["priority_code"], prompt == DateTime.MinValue ? null : (object)prompt, udf_values);
-			db.audit("A", action_id, request_id, "action_required", "INSERT", null, assign_code, "Workflow action started");
+			db.audit("A", action_id, request_id, "action_required", "INSERT", null, assign_code, "Action started");
 			if (notify && Convert.ToString(step["notify_officer"]) == "Y" && !blank(officer))
 				db.notify(request_id, action_id, "O", officer, "Request " + request_id + ": " + step["assign_name"],
 					"The action " + step["assign_name"] + " of request " + request_id + " is assigned to you, due " + due_at + ".", "Action assigned");
