@@ -395,7 +395,7 @@ namespace torlato
 		}
 
 		// Sets a field of an action, writing the change to the audit and the comment to the action's remarks.
-		private static void change_action(merit_db db, int request_id, int action_id, string field, object value, string description, string comments)
+		internal static void change_action(merit_db db, int request_id, int action_id, string field, object value, string description, string comments)
 		{
 			object before = db.scalar("select " + field + " from action where action_id = @p0", action_id);
 			db.execute("update action set " + field + " = @p1 where action_id = @p0", action_id, value);

@@ -250,18 +250,12 @@ namespace torlato
 				"'Y' as notify_officer, a.assign_name from request r join action_required a on a.service_code = r.service_code and a.request_code = r.request_code " +
 				"and a.function_code = r.function_code where r.request_id = @p0 and a.assign_code = @p1", request_id, code);
 			if (step.Rows.Count == 0) return "Unknown action code: " + code;
-			if (!officer_known(db, officer)) return "Unknown officer: " + officer;
+			if (!c__ws_merit_request.officer_known(db, officer)) return "Unknown officer: " + officer;
 			if ((string)finalised == "Y" && !reopen) return "Request " + request_id + " is finalised";
 			reopen_request(db, request_id);
 			action_id = start_step(db, request_id, step.Rows[0], code, officer, time_calc ? DateTime.MinValue : due, DateTime.MinValue, null, email == "Y");
 			db.comment(request_id, action_id, comment);
 			return null;
-		}
-
-		// Whether the officer is blank or one of MERIT's officers.
-		private static bool officer_known(merit_db db, string officer)
-		{
-			return blank(officer) || db.scalar("select responsible_code from officer where responsible_code = @p0", officer) != null;
 		}
 
 		// Opens a finalised request again.
@@ -315,7 +309,7 @@ namespace torlato
 				if (!db.login(user_id, password)) return merit_db.invalid_login;
 				string message;
 				if (find_action(db, request_id, action_id, "OS", out message) == null) return message;
-				if (blank(new_officer) || !officer_known(db, new_officer)) return "Unknown officer: " + new_officer;
+				if (blank(new_officer) || !c__ws_merit_request.officer_known(db, new_officer)) return "Unknown officer: " + new_officer;
 				string old_officer = Convert.ToString(db.scalar("select action_officer_code from action where action_id = @p0", action_id));
 				change_action(db, request_id, action_id, "action_officer_code", (string)new_officer, "Action reassigned", reason);
 				db.execute("insert into reassign (request_id, action_id, change_officer, reassign_type, reassign_code, old_responsible, new_responsible, comments) " +
@@ -360,7 +354,7 @@ namespace torlato
 				DataRow action = find_action(db, request_id, action_id, "OSCD", out message);
 				if (action == null) return message;
 				if ((string)action["status_code"] != "C") return "Action " + action_id + " is not completed";
-				if (!officer_known(db, action_officer)) return "Unknown officer: " + action_officer;
+				if (!c__ws_merit_request.officer_known(db, action_officer)) return "Unknown officer: " + action_officer;
 				change_action(db, request_id, action_id, "status_code", "O", "Action reopened", comment_text);
 				db.execute("update action set finalised_ind = 'N', outcome_code = null, outcome_datetime = null, in_time_ind = null where action_id = @p0", action_id);
 				if (!blank(action_officer)) change_action(db, request_id, action_id, "action_officer_code", (string)action_officer, "Action reopened", null);

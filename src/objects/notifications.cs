@@ -37,7 +37,7 @@ namespace torlato
 		}
 
 		// Why the request (and the action, when one is given) can't be used, or null.
-		private static string unknown_request(merit_db db, int request_id, int action_id)
+		internal static string unknown_request(merit_db db, int request_id, int action_id)
 		{
 			if (db.scalar("select request_id from request where request_id = @p0", request_id) == null) return "Unknown request: " + request_id;
 			if (action_id != 0 && db.scalar("select action_id from action where action_id = @p0 and request_id = @p1", action_id, request_id) == null) return "Unknown action: " + action_id;

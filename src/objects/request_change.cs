@@ -27,14 +27,6 @@ namespace torlato
 			db.audit("R", request_id, request_id, field, "UPDATE", before, value, description);
 		}
 
-		// Sets a field of an action, writing the change to the audit.
-		private static void change_action(merit_db db, int request_id, int action_id, string field, object value, string description)
-		{
-			object before = db.scalar("select " + field + " from action where action_id = @p0", action_id);
-			db.execute("update action set " + field + " = @p1 where action_id = @p0", action_id, value);
-			db.audit("A", action_id, request_id, field, "UPDATE", before, value, description);
-		}
-
 		// Sets the columns of a names or address row to the structure's fields of the same names, where they differ,
 		// writing each change to the request's audit.
 		private static void change_row(merit_db db, int request_id, string table, string key, int id, PBStructure values, string[] columns, string description)
@@ -77,7 +69,7 @@ namespace torlato
 			foreach (DataRow a in actions.Rows)
 			{
 				db.execute("update action set finalised_ind = 'Y', outcome_datetime = now() where action_id = @p0", a["action_id"]);
-				change_action(db, request_id, (int)a["action_id"], "status_code", status_code, description);
+				c__ws_merit_action.change_action(db, request_id, (int)a["action_id"], "status_code", status_code, description, null);
 			}
 		}
 
@@ -97,7 +89,7 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.invalid_login;
-				string message = unknown_request(db, request_id);
+				string message = unknown_request(db, request_id, 0);
 				if (message != null) return message;
 				if (required && c__ws_merit_action.blank(text)) return "A " + field.Substring(8) + " is required";
 				change_request(db, request_id, field, text, description);
@@ -116,7 +108,7 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.invalid_login;
-				string message = unknown_request(db, request_id);
+				string message = unknown_request(db, request_id, 0);
 				if (message != null) return message;
 				for (int i = 0; i < codes.Length; i += 5)
 					if (codes[i + 3].Trim() != "" && db.scalar("select " + codes[i + 2] + " from " + codes[i + 1] + " where " + codes[i + 2] + " = @p0", codes[i + 3]) == null)
@@ -183,7 +175,7 @@ namespace torlato
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
 				int name_id = 0;
-				string message = unknown_request(db, request_id);
+				string message = unknown_request(db, request_id, 0);
 				if (message == null && db.scalar("select name_id from request_name where request_id = @p0 and name_id = @p1", request_id, name_dets.name_id) != null)
 					message = "Customer " + name_dets.name_id + " is already on request " + request_id;
 				return done(db, result, message ?? add_name(db, request_id, name_dets, name_type, out name_id), name_id);
@@ -197,7 +189,7 @@ namespace torlato
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
 				int address_id = 0;
-				string message = unknown_request(db, request_id) ?? add_address(db, request_id, address_dets, address_dets.address_type, null, out address_id);
+				string message = unknown_request(db, request_id, 0) ?? add_address(db, request_id, address_dets, address_dets.address_type, null, out address_id);
 				return done(db, result, message, address_id);
 			}
 		}
@@ -211,7 +203,7 @@ namespace torlato
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
 				int name_id = 0, address_id = 0;
-				string message = unknown_request(db, request_id) ?? add_name(db, request_id, name_dets, name_dets.name_type, out name_id) ??
+				string message = unknown_request(db, request_id, 0) ?? add_name(db, request_id, name_dets, name_dets.name_type, out name_id) ??
 					add_address(db, request_id, address_dets, "C", name_id, out address_id);
 				if (message == null)
 					db.execute("insert into name_address (name_id, address_id, address_type) values (@p0, @p1, 'C') on conflict do nothing", name_id, address_id);
@@ -226,7 +218,7 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
-				string message = unknown_request(db, request_id) ?? not_on(db, request_id, "request_address", "address_id", address_dets.address_id, "Address ");
+				string message = unknown_request(db, request_id, 0) ?? not_on(db, request_id, "request_address", "address_id", address_dets.address_id, "Address ");
 				if (message == null) change_row(db, request_id, "address", "address_id", address_dets.address_id, address_dets, address_fields, "Address changed");
 				return done(db, result, message, address_dets.address_id);
 			}
@@ -241,7 +233,7 @@ namespace torlato
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
 				int name_id = name_dets.name_id;
-				string message = unknown_request(db, request_id) ?? not_on(db, request_id, "request_name", "name_id", name_id, "Customer ");
+				string message = unknown_request(db, request_id, 0) ?? not_on(db, request_id, "request_name", "name_id", name_id, "Customer ");
 				if (message == null && new_name == "Y")
 				{
 					name_id = (int)db.scalar("insert into names (" + string.Join(", ", name_columns) + ", name_type) select " + string.Join(", ", name_columns) + ", name_type " +
@@ -268,7 +260,7 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
-				string message = unknown_request(db, request_id) ?? not_on(db, request_id, table, key, id, what);
+				string message = unknown_request(db, request_id, 0) ?? not_on(db, request_id, table, key, id, what);
 				if (message != null) return merit_db.status(result, -1, message);
 				db.execute("delete from " + table + " where request_id = @p0 and " + key + " = @p1", request_id, id);
 				db.audit("R", request_id, request_id, key, "DELETE", id, null, what + "removed");
@@ -302,7 +294,7 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
-				string message = unknown_request(db, request_id);
+				string message = unknown_request(db, request_id, 0);
 				if (message == null && db.scalar("select facility_id from facility where facility_id = @p0", facility_id) == null) message = "Unknown facility: " + facility_id;
 				if (message == null && not_on(db, request_id, "request_facility", "facility_id", facility_id, "") == null) message = "Facility " + facility_id + " is already on request " + request_id;
 				if (message == null)
@@ -321,7 +313,7 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
-				string message = unknown_request(db, request_id);
+				string message = unknown_request(db, request_id, 0);
 				if (message == null && customer_notify_ind != "Y" && customer_notify_ind != "N") message = "Unknown notify flag: " + customer_notify_ind;
 				if (message == null) change_request(db, request_id, "notify_customer_ind", (string)customer_notify_ind, "Customer notification changed");
 				return done(db, result, message, 0);
@@ -442,7 +434,7 @@ namespace torlato
 				{
 					bool started = (DateTime)a["assign_datetime"] <= from;
 					if ((started ? susp_acts_started : susp_acts_not_started) != "Y") continue;
-					change_action(db, request_id, (int)a["action_id"], "status_code", "S", "Suspended with the request");
+					c__ws_merit_action.change_action(db, request_id, (int)a["action_id"], "status_code", "S", "Suspended with the request", null);
 					db.execute("update action set suspend_from = @p1, suspend_to = @p2::timestamp where action_id = @p0", a["action_id"], from, to);
 				}
 				db.comment(request_id, 0, comment);
@@ -473,8 +465,8 @@ namespace torlato
 					bool with_request = a["suspend_from"] != DBNull.Value && (DateTime)a["suspend_from"] == (DateTime)from;
 					if ((string)a["status_code"] != "S" || (activate_all_susp_acts != "Y" && !with_request)) continue;
 					if (a["due_datetime"] != DBNull.Value && a["suspend_from"] != DBNull.Value && when > (DateTime)a["suspend_from"])
-						change_action(db, request_id, (int)a["action_id"], "due_datetime", (DateTime)a["due_datetime"] + (when - (DateTime)a["suspend_from"]), "Activated with the request");
-					change_action(db, request_id, (int)a["action_id"], "status_code", "O", "Activated with the request");
+						c__ws_merit_action.change_action(db, request_id, (int)a["action_id"], "due_datetime", (DateTime)a["due_datetime"] + (when - (DateTime)a["suspend_from"]), "Activated with the request", null);
+					c__ws_merit_action.change_action(db, request_id, (int)a["action_id"], "status_code", "O", "Activated with the request", null);
 				}
 				db.comment(request_id, 0, comment);
 				db.commit();

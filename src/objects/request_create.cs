@@ -105,7 +105,7 @@ namespace torlato
 		}
 
 		// Whether the officer is blank or one of MERIT's officers.
-		private static bool officer_known(merit_db db, string officer)
+		internal static bool officer_known(merit_db db, string officer)
 		{
 			return officer.Trim() == "" || db.scalar("select responsible_code from officer where responsible_code = @p0", officer) != null;
 		}

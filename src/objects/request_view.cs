@@ -120,17 +120,11 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
-				string message = unknown_request(db, request_id);
+				string message = unknown_request(db, request_id, 0);
 				if (message != null) return merit_db.status(result, -1, message);
 				db.retrieve(list, sql, request_id);
 			}
 			return result;
-		}
-
-		// "Unknown request: N" for a request that isn't there, else null.
-		private static string unknown_request(merit_db db, int request_id)
-		{
-			return db.scalar("select request_id from request where request_id = @p0", request_id) == null ? "Unknown request: " + request_id : null;
 		}
 
 		public c__request_details ws_get_request_details(PBString user_id, PBString password, PBLong request_id)
@@ -203,7 +197,7 @@ namespace torlato
 		// The request's description, or what was wrong.
 		internal static string description(merit_db db, int request_id)
 		{
-			string message = unknown_request(db, request_id);
+			string message = unknown_request(db, request_id, 0);
 			return message ?? Convert.ToString(db.scalar("select request_description from request where request_id = @p0", request_id));
 		}
 
@@ -301,7 +295,7 @@ namespace torlato
 		// Null when the request ("R") or action ("A") is there, else what was wrong.
 		private static string unknown_audited(merit_db db, int a_id, string a_type)
 		{
-			if (a_type == "R") return unknown_request(db, a_id);
+			if (a_type == "R") return unknown_request(db, a_id, 0);
 			if (a_type != "A") return "Unknown audit type: " + a_type;
 			return db.scalar("select action_id from action where action_id = @p0", a_id) == null ? "Unknown action: " + a_id : null;
 		}
@@ -319,7 +313,7 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
-				string message = unknown_request(db, request_id) ?? unknown_request(db, link_id);
+				string message = unknown_request(db, request_id, 0) ?? unknown_request(db, link_id, 0);
 				if (message == null && request_id == link_id) message = "A request can't be linked to itself";
 				if (message == null && mode != "A" && mode != "D") message = "Unknown mode: " + mode;
 				bool linked = db.scalar("select link_id from request_link where request_id = @p0 and link_id = @p1", request_id, link_id) != null;
