@@ -549,7 +549,7 @@ create table remark (
 	address_id integer,
 	note_type varchar(30),
 	sub_type varchar(30),
-	note_code varchar(30),
+	note_code varchar(40),
 	note_datetime timestamp not null default now(),
 	officer varchar(10),
 	comment text,

@@ -146,6 +146,8 @@ namespace torlato.tests
 			appt_date_list free = portal.ws_get_appt_dates("b20a", "pw", "B20R", "B20T");
 			Assert.Equal(2, free.appt_datetime_dets.Length);
 			Assert.Equal(new[] { "b20-2" }, free.appt_datetime_dets[0].appt_date_guid);
+			Assert.Equal(0, portal.ws_maint_appointments("b20b", "pw", "A", new appoint_input { appoint_date_guid = "b20-2", appoint_attach = new[] { "b20.jpg" }, appoint_attach_desc = new[] { "Photo" } }).ws_status);
+			Assert.Equal("b20.jpg", merit.scalar("select r.file_name from appointment a join remark r on r.note_code = a.appoint_guid where a.appt_date_guid = 'b20-2'"));
 			Assert.Equal("Permit", portal.ws_get_appoint_list("b20a", "pw").appoint_dets.Single().appoint_reason);
 			Assert.Equal(0, portal.ws_maint_appointments("b20a", "pw", "M", new appoint_input { appoint_guid = "b20-apt", appoint_date_guid = "b20-3" }).ws_status);
 			Assert.Equal(new DateTime(2030, 2, 5, 9, 0, 0), portal.ws_get_appoint_list("b20a", "pw").appoint_dets.Single().appoint_datetime);

@@ -13,6 +13,7 @@ namespace torlato.tests
 		public void lists_read_the_code_tables()
 		{
 			merit.srf("C5Q");
+			merit.sql("update workflow set prompt_for_time = 'Y' where service_code = 'C5Q' and position_no = 1");
 			merit.sql("insert into address_type values ('C5P', 'C5 postal'), ('C5H', 'C5 home')");
 			merit.sql("insert into name_type values ('C5O', 'C5 owner', 'N')");
 			merit.sql("insert into provider (provider_no, provider_name, contact_name) values ('C5P', 'C5 plumbing', 'Pat')");
@@ -41,6 +42,7 @@ namespace torlato.tests
 			Assert.Equal("C5 counted", closure.closure_code_dets.Single().quick_description);
 			Assert.Equal(new[] { "Blue", "Red" }, new PBWS__ws_merit_request().ws_get_udf_ddlb_dets(merit.user, merit.password, "C5LOOK").udf_ddlb_det);
 			Assert.Contains(new PBWS__ws_merit_request().ws_get_std_letters(merit.user, merit.password).list, l => l.document_path == "letters/c5.docx");
+			Assert.Equal(new[] { "Y", "N" }, admin.ws_get_request_profile(merit.user, merit.password).request_profile_det.Where(p => p.service_code == "C5Q").Select(p => p.promt_for_time));
 
 			request_codes codes = admin.ws_get_req_codes(merit.user, merit.password);
 			Assert.Equal(0, codes.ws_status);

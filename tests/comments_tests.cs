@@ -82,6 +82,8 @@ namespace torlato.tests
 			Assert.Equal("Unknown file: passwd", traveller.ws_attach_req_file(merit.user, merit.password, id, "../../etc/passwd", "Escape"));
 			Assert.Equal("Unknown action: 999999", requests.ws_add_request_notes(merit.user, merit.password, new notes_input { request_id = id, action_id = 999999, notes = "Note" }).ws_message);
 			Assert.Equal(-1, requests.ws_get_request_notes(merit.user, merit.password, 999999).ws_status);
+			notes_input not_base64 = new notes_input { request_id = id, notes = "Note", attach_dets = new[] { new attach_details { file_name = "cmr.txt", attach_content = "%%%" } } };
+			Assert.Equal("The attachment is not in base64: cmr.txt", requests.ws_add_request_notes(merit.user, merit.password, not_base64).ws_message);
 			Assert.Equal(0L, merit.scalar("select count(*) from remark where request_id = @p0", id));
 		}
 
@@ -125,6 +127,7 @@ namespace torlato.tests
 			Assert.Equal(2, traveller.ws_get_name_remarks(merit.user, merit.password, name_id).req_remark_dets.Length);
 			Assert.Equal(0, traveller.ws_mod_name_notes(merit.user, merit.password, name_id, moving, DateTime.MinValue, DateTime.MinValue, "", "D").ws_status);
 			Assert.Equal(2, traveller.ws_get_name_address_notes(merit.user, merit.password, "N", name_id).total_notes);
+			Assert.Equal(2, traveller.ws_get_name_summary(merit.user, merit.password, name_id, 5).notes_dets.Length);
 			Assert.Equal("Unknown note: " + moving, traveller.ws_mod_name_notes(merit.user, merit.password, name_id, moving, now, now, "Again", "M").ws_message);
 			Assert.Equal("Unknown name: 999999", traveller.ws_mod_name_notes(merit.user, merit.password, 999999, 0, now, now, "Nobody", "A").ws_message);
 		}

@@ -65,6 +65,8 @@ namespace torlato.tests
 			Assert.Contains("no_such_merit", result.ws_message);
 			merit_login login = new PBWS__ws_merit_admin().ws_merit_login_v5(merit.user, merit.password, "127.0.0.1", merit.database, "merit", "wrong", "", "", "", "", "");
 			Assert.Equal(-1, login.merit_db_connection_result.ws_status);
+			Assert.Equal("Invalid server: 127.0.0.1:abc", new PBWS__ws_traveller().ws_set_traveller_db_connection(merit.user, merit.password, "127.0.0.1:abc", merit.database, "merit", "merit", "").ws_message);
+			Assert.Equal("A database is required", new PBWS__ws_traveller().ws_set_traveller_propsys_db_connection(merit.user, merit.password, "127.0.0.1", "", "merit", "merit").ws_message);
 			Assert.True(new PBWS__ws_merit_admin().ws_merit_login(merit.user, merit.password).validated);
 		}
 

@@ -97,11 +97,13 @@ namespace torlato.tests
 			object due = scalar("select due_datetime from request where request_id = @p0", id), action_due = scalar("select due_datetime from action where action_id = @p0", started);
 
 			Assert.Equal(0, service.ws_suspend_request(merit.user, merit.password, id, from, until, "On hold", "N", "Y").ws_status);
+			Assert.Equal(from, scalar("select status_datetime from request where request_id = @p0", id));
 			Assert.Equal("S S O", scalar("select r.status_code || ' ' || a.status_code || ' ' || b.status_code from request r, action a, action b where r.request_id = @p0 and a.action_id = @p1 and b.action_id = @p2", id, started, later));
 			Assert.Equal("Request " + id + " is not open", service.ws_suspend_request(merit.user, merit.password, id, from, until, "", "Y", "Y").ws_message);
 
 			Assert.Equal(0, service.ws_activate_request(merit.user, merit.password, id, from.AddDays(2), "Back on", "N").ws_status);
 			Assert.Equal(((DateTime)due).AddDays(2), scalar("select due_datetime from request where request_id = @p0", id));
+			Assert.Equal(from.AddDays(2), scalar("select status_datetime from request where request_id = @p0", id));
 			Assert.Equal(((DateTime)action_due).AddDays(2), scalar("select due_datetime from action where action_id = @p0", started));
 			Assert.Equal("O O", scalar("select r.status_code || ' ' || a.status_code from request r, action a where r.request_id = @p0 and a.action_id = @p1", id, started));
 			suspend_details s = service.ws_get_request_details(merit.user, merit.password, id).suspend_dets.Single();
@@ -113,6 +115,7 @@ namespace torlato.tests
 		{
 			merit.srf("G8D");
 			int id = merit.request("G8D", "Duplicate");
+			Assert.Equal(0, service.ws_suspend_request(merit.user, merit.password, id, DateTime.MinValue, DateTime.MinValue, "", "N", "N").ws_status);
 
 			Assert.Equal("OK", service.ws_delete_request(merit.user, merit.password, id, "Duplicate of another", "Y", "N"));
 			Assert.Equal("D Y D", scalar("select r.status_code || ' ' || r.finalised_ind || ' ' || a.status_code from request r join action a on a.request_id = r.request_id where r.request_id = @p0", id));
@@ -121,6 +124,7 @@ namespace torlato.tests
 
 			Assert.Equal("OK", service.ws_reopen_request(merit.user, merit.password, id, "Not a duplicate", "Y"));
 			Assert.Equal("O N", scalar("select status_code || ' ' || finalised_ind from request where request_id = @p0", id));
+			Assert.Equal("N", service.ws_get_request_details(merit.user, merit.password, id).suspend_dets.Single().open_ind);
 			Assert.Equal(2L, scalar("select count(*) from notification where request_id = @p0", id));
 		}
 
@@ -134,6 +138,7 @@ namespace torlato.tests
 			int address = Convert.ToInt32(scalar("select address_id from request_address where request_id = @p0", id));
 			Assert.Equal(added.name_id, scalar("select name_id from request_address where request_id = @p0", id));
 			Assert.Equal(1L, scalar("select count(*) from name_address where name_id = @p0 and address_id = @p1", added.name_id, address));
+			Assert.Equal(DBNull.Value, scalar("select property_no from address where address_id = @p0", address));
 			Assert.Equal("Customer " + added.name_id + " is already on request " + id, service.ws_add_request_customer(merit.user, merit.password, id, new name_details { name_id = added.name_id }, "").ws_message);
 
 			ws_result renamed = service.ws_modify_name(merit.user, merit.password, id, new name_details { name_id = added.name_id, surname = "Away" }, "Y");

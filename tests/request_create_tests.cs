@@ -26,9 +26,12 @@ namespace torlato.tests
 			merit.srf("G7C");
 			request_input req = input("G7C", "Pothole");
 			req.customer_name_det = new[] { new customer_name_details { surname = "Cust", given_names = "Carla", email_address = "carla@g7.test", mobile_no = "0400" } };
-			req.address_det = new[] { new address_details { house_number = "7", street_name = "High", street_type = "St", locality = "Town" } };
+			req.address_det = new[] { new address_details { house_number = "7", street_name = "High", street_type = "St", locality = "Town" },
+				new address_details { address_type = "C", house_number = "9", street_name = "Home", locality = "Town" } };
 			req.notify_customer = "Y";
 			req.customer_notify_msg = "We have your request";
+			File.WriteAllText(Path.Combine(c__traveller.attachment_folder, "g7c_plan.txt"), "the plan");
+			req.customer_notify_attach = new[] { "g7c_plan.txt" };
 			req.customer_sms_msg = "Request received";
 
 			request_creation made = new PBWS__ws_merit_request().ws_create_request(merit.user, merit.password, req);
@@ -41,6 +44,12 @@ namespace torlato.tests
 			Assert.Equal(merit.officer, scalar("select input_by_code from request where request_id = @p0", made.request_id));
 			Assert.Equal("INSP " + merit.officer, scalar("select string_agg(action_required || ' ' || action_officer_code, ',') from action where request_id = @p0", made.request_id));
 			Assert.Equal(2L, scalar("select count(*) from notification where request_id = @p0 and notify_type in ('EMAIL', 'SMS')", made.request_id));
+			Assert.Equal(new[] { "g7c_plan.txt" }, new PBWS__ws_merit_request().ws_get_request_notifications(merit.user, merit.password, made.request_id, 0).notification_dets.Single(n => n.sent_to == "carla@g7.test").attachments);
+			Assert.Contains(Directory.GetFiles(c__traveller.mail_folder, "*.eml").Select(File.ReadAllText), m => m.Contains("carla@g7.test") && m.Contains("g7c_plan.txt"));
+			int name_id = Convert.ToInt32(scalar("select name_id from request_name where request_id = @p0", made.request_id));
+			address_lookup_det home = new PBWS__ws_traveller().ws_address_lookup(merit.user, merit.password, "", name_id, 0).address_list.Single();
+			Assert.Equal("9 Home", home.house_number + " " + home.street_name);
+			Assert.Equal("No property at address: " + home.address_id, new PBWS__ws_traveller().ws_get_property(merit.user, merit.password, home.address_id, "", "", "", "").ws_message);
 			requests_created_details listed = new PBWS__ws_merit_request().ws_get_requests_created(merit.user, merit.password).requests_created_dets.Single(r => r.request_id == made.request_id);
 			Assert.Equal("Carla Cust", listed.customer_name);
 			Assert.Equal("7 High St Town", listed.location_address);
@@ -79,6 +88,9 @@ namespace torlato.tests
 			req.customer_name_det = new[] { new customer_name_details { surname = "Given" } };
 			req.input_by = "NOBODY";
 			Assert.Equal("Unknown officer: NOBODY", new PBWS__ws_merit_request().ws_create_request(merit.user, merit.password, req).ws_message);
+			req.input_by = "";
+			req.customer_notify_attach = new[] { "g7m_none.txt" };
+			Assert.Equal("Unknown attachment: g7m_none.txt", new PBWS__ws_merit_request().ws_create_request(merit.user, merit.password, req).ws_message);
 			Assert.Equal(before, scalar("select count(*) from request"));
 			Assert.Equal(-1, new PBWS__ws_merit_request().ws_create_request(merit.user, "wrong", req).ws_status);
 		}

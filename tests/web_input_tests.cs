@@ -41,13 +41,14 @@ namespace torlato.tests
 			fix.udf_dets = new[] { new udf_details { udf_number = 1, udf_name = "Bins", udf_data = "2" } };
 			Assert.Equal(0, ws.ws_update_web_input(merit.user, merit.password, id, fix).ws_status);
 			attach_details file = new attach_details { file_name = "w21.txt", attachment_description = "Photo", attach_content = Convert.ToBase64String(Encoding.UTF8.GetBytes("w21")) };
-			Assert.Equal(0, ws.ws_update_web_input_attachments(merit.user, merit.password, id, new[] { file }).ws_status);
+			attach_details same_name = new attach_details { file_name = "w21.txt", attachment_description = "Photo", attach_content = Convert.ToBase64String(Encoding.UTF8.GetBytes("w21 again")) };
+			Assert.Equal(0, ws.ws_update_web_input_attachments(merit.user, merit.password, id, new[] { file, same_name }).ws_status);
 
 			web_input_details corrected = ws.ws_get_webinput_v5(merit.user, merit.password, id);
 			Assert.Equal("W21B Bins not collected Webber 12", corrected.service_code + " " + corrected.desc_issue + " " + corrected.surname + " " + corrected.loc_house_no);
 			Assert.Equal("2", corrected.udf_dets.udf_dets.Single().udf_data);
-			Assert.Equal("w21", Encoding.UTF8.GetString(Convert.FromBase64String(corrected.web_attach.attach_dets.Single().attach_content)));
-			Assert.True(File.Exists(ws.ws_get_web_input_attachments(merit.user, merit.password, id).attach_dets.Single().document_path));
+			Assert.Equal(new[] { "w21", "w21 again" }, corrected.web_attach.attach_dets.Select(a => Encoding.UTF8.GetString(Convert.FromBase64String(a.attach_content))));
+			Assert.All(ws.ws_get_web_input_attachments(merit.user, merit.password, id).attach_dets, a => Assert.True(File.Exists(a.document_path)));
 			Assert.Equal(1L, merit.scalar("select count(*) from request_name where request_id = @p0", id));
 			Assert.Equal(2L, merit.scalar("select count(*) from audit_details where request_id = @p0 and audit_field in ('srf', 'request_description')", id));
 
@@ -66,6 +67,9 @@ namespace torlato.tests
 			Assert.Equal("Unknown customer: 999999", ws.ws_update_web_input(merit.user, merit.password, id, new allocation_input { name_id = 999999 }).ws_message);
 			Assert.Equal("Unknown officer: NOBODY", ws.ws_reassign_webinput(merit.user, merit.password, id, "NOBODY").ws_message);
 			Assert.Equal(merit.officer, merit.scalar("select officer_responsible_code from request where request_id = @p0", id));
+			attach_details not_base64 = new attach_details { file_name = "w21c.txt", attach_content = "@@not base64@@" };
+			Assert.Equal("The attachment is not in base64: w21c.txt", ws.ws_update_web_input_attachments(merit.user, merit.password, id, new[] { not_base64 }).ws_message);
+			Assert.Equal(0L, merit.scalar("select count(*) from remark where request_id = @p0", id));
 
 			int known = Convert.ToInt32(merit.scalar("insert into names (surname) values ('Known') returning name_id"));
 			Assert.Equal(0, ws.ws_update_web_input(merit.user, merit.password, id, new allocation_input { name_id = known }).ws_status);

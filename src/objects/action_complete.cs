@@ -143,13 +143,14 @@ namespace torlato
 			db.audit("R", request_id, request_id, "status_code", "UPDATE", "O", "C", "Request finalised");
 		}
 
-		// Mails the request's customers that have an address; answers whether one was sent.
-		public static bool mail_customers(merit_db db, int request_id, int action_id, string subject, string body)
+		// Mails the request's customers that have an address (with the files named, in the attachment folder); answers
+		// whether one was sent.
+		public static bool mail_customers(merit_db db, int request_id, int action_id, string subject, string body, string[] attachments = null)
 		{
 			bool sent = false;
 			if (blank(body)) return false;
 			foreach (DataRow n in db.select("select name_id from request_name where request_id = @p0 order by name_id", request_id).Rows)
-				if (db.notify(request_id, action_id, "C", Convert.ToString(n["name_id"]), subject, body, "Customer notification")) sent = true;
+				if (db.notify(request_id, action_id, "C", Convert.ToString(n["name_id"]), subject, body, "Customer notification", attachments)) sent = true;
 			return sent;
 		}
 
@@ -163,20 +164,36 @@ namespace torlato
 		}
 
 		// Keeps a file attached to a request or action (remark note_class "F"); its content (base 64), when given, is
-		// written to the attachment folder.
-		public static void save_attachment(merit_db db, int request_id, int action_id, c__attach_details attachment)
+		// written to the attachment folder under a name of its own. Answers why not, or null.
+		public static string save_attachment(merit_db db, int request_id, int action_id, c__attach_details attachment)
 		{
 			string path = attachment.document_path;
 			if (!blank(attachment.attach_content))
 			{
-				path = Path.Combine(c__traveller.attachment_folder, request_id + "_" + action_id + "_" + Path.GetFileName(attachment.file_name));
-				File.WriteAllBytes(path, Convert.FromBase64String(attachment.attach_content));
+				byte[] content = base64(attachment.attach_content);
+				if (content == null) return "The attachment is not in base64: " + attachment.file_name;
+				path = Path.Combine(c__traveller.attachment_folder, Guid.NewGuid().ToString("N") + "_" + Path.GetFileName(attachment.file_name));
+				File.WriteAllBytes(path, content);
 			}
 			DateTime noted = attachment.note_datetime;
 			db.execute("insert into remark (note_class, request_id, action_id, note_type, note_datetime, officer, description, file_name, document_path) " +
 				"values ('F', @p0, @p1, 'Attachment', @p2, @p3, @p4, @p5, @p6)", request_id, action_id == 0 ? null : (object)action_id,
 				noted == DateTime.MinValue ? DateTime.Now : noted, blank(attachment.officer_code) ? db.responsible_code : (string)attachment.officer_code,
 				attachment.attachment_description, attachment.file_name, path);
+			return null;
+		}
+
+		// The content given in base 64, or null when it isn't.
+		internal static byte[] base64(string content)
+		{
+			try
+			{
+				return Convert.FromBase64String(content);
+			}
+			catch (FormatException)
+			{
+				return null;
+			}
 		}
 
 		public static bool blank(object value)
@@ -386,7 +403,12 @@ namespace torlato
 						failed += "; action " + action_id + ": " + done.ws_message;
 						continue;
 					}
-					if (attachments != null && i <= attachments.GetSize()) save_attachment(db, request_id, action_id, (c__attach_details)attachments[i]);
+					string error = attachments != null && i <= attachments.GetSize() ? save_attachment(db, request_id, action_id, (c__attach_details)attachments[i]) : null;
+					if (error != null)
+					{
+						failed += "; action " + action_id + ": " + error;
+						continue;
+					}
 					db.commit();
 					result.name_id = result.name_id + 1;
 				}

@@ -53,14 +53,14 @@ namespace torlato
 			return builder.ConnectionString;
 		}
 
-		// Sends a mail; it lands in the pick-up folder as an .eml file.
+		// Sends a mail with the files (under the attachment folder unless absolute); it lands in the pick-up folder as an .eml file.
 		public static void send_mail(string to, string subject, string body, string[] attachments)
 		{
 			using (MailMessage message = new MailMessage(mail_from, to, subject, body))
 			using (SmtpClient client = new SmtpClient())
 			{
 				if (attachments != null)
-					foreach (string file in attachments) message.Attachments.Add(new Attachment(file));
+					foreach (string file in attachments) message.Attachments.Add(new Attachment(Path.Combine(attachment_folder, file)));
 				client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
 				client.PickupDirectoryLocation = mail_folder;
 				client.Send(message);

@@ -125,7 +125,7 @@ namespace torlato
 		{
 			c__request_profile_list result = new c__request_profile_list();
 			return code_list(user_id, password, result, result.request_profile_det, "select w.service_code, w.request_code, w.function_code, w.position_no, " +
-				"w.assign_code, w.officer as responsible_code, w.notify_officer as mail_notify, w.notify_customer as notify_client, a.priority_code, " +
+				"w.assign_code, w.officer as responsible_code, w.notify_officer as mail_notify, w.notify_customer as notify_client, w.prompt_for_time as promt_for_time, a.priority_code, " +
 				"coalesce(w.response_days, a.response_days) as response_days, coalesce(w.response_hrs, a.response_hrs) as response_hrs, f.response_mins, " +
 				"f.include_sat, f.include_sun, f.include_holiday as include_holidays, f.include_sholiday as include_sholidays, f.weekend_ind, " +
 				"w.after_position_no as after_pos_no, a.action_format, f.cal_code from workflow w " +

@@ -164,8 +164,10 @@ namespace torlato
 			file_name = Path.GetFileName(file_name);
 			string upload = Path.Combine(c__traveller.upload_folder, file_name);
 			if (file_name == "" || (content == "" && !File.Exists(upload))) return "Unknown file: " + file_name;
+			byte[] bytes = content == "" ? null : c__ws_merit_action.base64(content);
+			if (content != "" && bytes == null) return "The attachment is not in base64: " + file_name;
 			string path = Path.Combine(c__traveller.attachment_folder, Guid.NewGuid().ToString("N") + "_" + file_name);
-			if (content != "") File.WriteAllBytes(path, Convert.FromBase64String(content));
+			if (content != "") File.WriteAllBytes(path, bytes);
 			else File.Copy(upload, path);
 			db.execute("insert into remark (note_class, request_id, action_id, note_type, officer, description, file_name, document_path) " +
 				"values ('F', @p0, @p1, 'Attachment', @p2, @p3, @p4, @p5)", request_id, action_id == 0 ? null : (object)action_id,

@@ -262,8 +262,8 @@ namespace torlato
 			{
 				if (!db.login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
 			}
-			string connection = c__traveller.connection_string(server, database, db_user, db_pwd);
-			string message = try_connection(connection);
+			string connection;
+			string message = try_connection(server, database, db_user, db_pwd, out connection);
 			if (message != null) return merit_db.status(result, -1, message);
 			c__traveller.propsys_connection = connection;
 			return result;
@@ -272,8 +272,8 @@ namespace torlato
 		public c__db_connection_result ws_set_traveller_db_connection(PBString user_id, PBString password, PBString server, PBString database, PBString db_user, PBString db_pwd, PBString ojsyntax)
 		{
 			c__db_connection_result result = new c__db_connection_result();
-			string connection = c__traveller.connection_string(server, database, db_user, db_pwd);
-			string message = try_connection(connection);
+			string connection;
+			string message = try_connection(server, database, db_user, db_pwd, out connection);
 			if (message != null) return merit_db.status(result, -1, message);
 			using (merit_db db = new merit_db(connection))
 			{
@@ -283,13 +283,20 @@ namespace torlato
 			return result;
 		}
 
-		// Null when the database answers, else the server's message.
-		private static string try_connection(string connection)
+		// Null when the database answers (its connection settings in connection), else what was wrong or the server's message.
+		private static string try_connection(string server, string database, string db_user, string db_pwd, out string connection)
 		{
+			connection = null;
+			if (database.Trim() == "") return "A database is required";
 			try
 			{
+				connection = c__traveller.connection_string(server, database, db_user, db_pwd);
 				using (NpgsqlConnection c = new NpgsqlConnection(connection)) c.Open();
 				return null;
+			}
+			catch (FormatException)
+			{
+				return "Invalid server: " + server;
 			}
 			catch (Exception e)
 			{

@@ -195,16 +195,18 @@ namespace torlato
 		}
 
 		// Mails an officer (officer_type "O", code the responsible code) or a customer ("C", code the name id) about a
-		// request or action, and records the notification; answers false when there is no address to send to.
-		public bool notify(int request_id, int action_id, string officer_type, string code, string subject, string body, string reason)
+		// request or action, with the files named (in the attachment folder), and records the notification; answers false
+		// when there is no address to send to.
+		public bool notify(int request_id, int action_id, string officer_type, string code, string subject, string body, string reason, string[] attachments = null)
 		{
 			string email = (string)scalar(officer_type == "C" ? "select email_address from names where name_id = @p0::integer" :
 				"select email_address from officer where responsible_code = @p0", code);
 			if (email == null || email.Trim() == "") return false;
-			c__traveller.send_mail(email, subject, body, null);
-			execute("insert into notification (request_id, action_id, name_id, officer_type, officer_type_code, sent_to, sent_by, reason_sent, subject, comments) " +
-				"values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)", request_id == 0 ? (object)null : request_id, action_id == 0 ? (object)null : action_id,
-				officer_type == "C" ? (object)int.Parse(code) : null, officer_type, code, email, responsible_code, reason, subject, body);
+			c__traveller.send_mail(email, subject, body, attachments);
+			execute("insert into notification (request_id, action_id, name_id, officer_type, officer_type_code, sent_to, sent_by, reason_sent, subject, comments, attachments) " +
+				"values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, nullif(@p10, ''))", request_id == 0 ? (object)null : request_id, action_id == 0 ? (object)null : action_id,
+				officer_type == "C" ? (object)int.Parse(code) : null, officer_type, code, email, responsible_code, reason, subject, body,
+				attachments == null ? null : string.Join(";", attachments));
 			return true;
 		}
 

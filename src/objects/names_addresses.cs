@@ -127,7 +127,7 @@ namespace torlato
 		private static int remark_notes(merit_db db, PBArray target, string key, int id)
 		{
 			return db.retrieve(target, "select note_id, request_id, action_id, note_type, note_code, note_datetime, officer, comment as notes, description, " +
-				"address_id, from_date, to_date, active_ind, in_out from remark where note_class = 'N' and " + key + " = @p0 order by note_datetime desc, note_id desc", id);
+				"address_id, from_date, to_date, active_ind, in_out from remark where note_class = 'N' and active_ind = 'Y' and " + key + " = @p0 order by note_datetime desc, note_id desc", id);
 		}
 
 		private static void name_addresses(merit_db db, PBArray target, int name_id)

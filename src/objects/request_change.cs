@@ -148,7 +148,7 @@ namespace torlato
 			if (address_id > 0 && db.scalar("select address_id from address where address_id = @p0", address_id) == null) return "Unknown address: " + address_id;
 			if (address_id <= 0)
 				address_id = (int)db.scalar("insert into address (house_number, house_suffix, street_name, street_type, locality, postcode, property_no, gis_x_coord, gis_y_coord, " +
-					"melway_map, melway_ref, address_type, address_desc, area_group, municipality, road_type, road_responsibility, street_id) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, " +
+					"melway_map, melway_ref, address_type, address_desc, area_group, municipality, road_type, road_responsibility, street_id) values (@p0, @p1, @p2, @p3, @p4, @p5, nullif(@p6, ''), " +
 					"@p7, @p8, @p9, @p10, nullif(@p11, ''), @p12, @p13, @p14, @p15, @p16, nullif(@p17, 0)) returning address_id", a.house_number, a.house_suffix, a.street_name,
 					a.street_type, a.locality, a.postcode, a.property_no, a.gis_x_coord, a.gis_y_coord, a.melway_map, a.melway_ref, address_type, a.address_desc, a.area_group,
 					a.municipality, a.road_type, a.road_responsibility, a.street_id);
@@ -387,6 +387,7 @@ namespace torlato
 				DataTable actions = open_actions(db, request_id);
 				close_actions(db, request_id, actions, "D", "Deleted with the request");
 				db.execute("update request set finalised_ind = 'Y', status_datetime = now() where request_id = @p0", request_id);
+				db.execute("update request_suspend set open_ind = 'N', suspend_to = now() where request_id = @p0 and open_ind = 'Y'", request_id);
 				change_request(db, request_id, "status_code", "D", "Request deleted");
 				db.comment(request_id, 0, comment_text);
 				mail_officers(db, request_id, actions, email_act_officers, email_resp_officer, "deleted", comment_text);
@@ -430,6 +431,7 @@ namespace torlato
 				db.execute("insert into request_suspend (request_id, suspend_from, suspend_to, suspend_by, comments) values (@p0, @p1, @p2::timestamp, @p3, @p4)",
 					request_id, from, to, db.responsible_code, comment);
 				change_request(db, request_id, "status_code", "S", "Request suspended");
+				db.execute("update request set status_datetime = @p1 where request_id = @p0", request_id, from);
 				foreach (DataRow a in open_actions(db, request_id).Rows)
 				{
 					bool started = (DateTime)a["assign_datetime"] <= from;
@@ -459,6 +461,7 @@ namespace torlato
 				if (r["due_datetime"] != DBNull.Value && when > (DateTime)from)
 					change_request(db, request_id, "due_datetime", (DateTime)r["due_datetime"] + (when - (DateTime)from), "Request activated");
 				change_request(db, request_id, "status_code", "O", "Request activated");
+				db.execute("update request set status_datetime = @p1 where request_id = @p0", request_id, when);
 				db.execute("update request_suspend set open_ind = 'N', suspend_to = @p1 where request_id = @p0 and open_ind = 'Y'", request_id, when);
 				foreach (DataRow a in open_actions(db, request_id).Rows)
 				{

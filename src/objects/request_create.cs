@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.IO;
 using Sybase.PowerBuilder;
 
 namespace torlato
@@ -66,7 +67,7 @@ namespace torlato
 		}
 
 		// Why the input can't make a request, or null: an unknown or unused SRF, a mandatory field left empty, an unknown
-		// customer, address, facility or officer.
+		// customer, address, facility, officer or file to send the customer (in the attachment folder).
 		private static string check(merit_db db, c__request_input input)
 		{
 			string srf = input.service_type + "/" + input.request_type + "/" + input.function_type;
@@ -101,6 +102,8 @@ namespace torlato
 				string officer = ((c__adhoc_officer_det)input.adhoc_officer[i]).officer;
 				if (!officer_known(db, officer)) return "Unknown officer: " + officer;
 			}
+			for (int i = 1; i <= input.customer_notify_attach.GetSize(); i++)
+				if (!File.Exists(Path.Combine(c__traveller.attachment_folder, (PBString)input.customer_notify_attach[i]))) return "Unknown attachment: " + input.customer_notify_attach[i];
 			return null;
 		}
 
@@ -153,11 +156,13 @@ namespace torlato
 				if (address_id <= 0)
 					address_id = (int)db.scalar("insert into address (house_number, house_suffix, street_name, street_type, locality, postcode, property_no, gis_x_coord, gis_y_coord, " +
 						"melway_map, melway_ref, address_type, address_desc, confidential, area_group, municipality, road_type, road_responsibility, street_id) values (@p0, @p1, @p2, @p3, @p4, " +
-						"@p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, case when @p13 = 'Y' then 'Y' else 'N' end, @p14, @p15, @p16, @p17, nullif(@p18, 0)) returning address_id",
+						"@p5, nullif(@p6, ''), @p7, @p8, @p9, @p10, @p11, @p12, case when @p13 = 'Y' then 'Y' else 'N' end, @p14, @p15, @p16, @p17, nullif(@p18, 0)) returning address_id",
 						a.house_number, a.house_suffix, a.street_name, a.street_type, a.locality, a.postcode, a.property_no, a.gis_x_coord, a.gis_y_coord, a.melway_map, a.melway_ref,
 						a.address_type, a.address_desc, a.confidential, a.area_group, a.municipality, a.road_type, a.road_responsibility, a.street_id);
 				db.execute("insert into request_address (request_id, address_id, address_type, name_id) values (@p0, @p1, nullif(@p2, ''), @p3) on conflict do nothing",
 					request_id, address_id, a.address_type, (string)a.address_type == "C" && first_name > 0 ? (object)first_name : null);
+				if ((string)a.address_type == "C" && first_name > 0)
+					db.execute("insert into name_address (name_id, address_id, address_type) values (@p0, @p1, 'C') on conflict do nothing", first_name, address_id);
 				if (a.facility_id <= 0) continue;
 				db.execute("insert into request_facility (request_id, facility_id) values (@p0, @p1) on conflict do nothing", request_id, a.facility_id);
 				db.execute("update request set facility_id = coalesce(facility_id, @p1) where request_id = @p0", request_id, a.facility_id);
@@ -174,7 +179,7 @@ namespace torlato
 				db.execute("insert into request_adhoc_officer (request_id, position_no, action_reqd, officer) values (@p0, @p1, nullif(@p2, ''), @p3)", request_id, h.position_no, h.action_reqd, h.officer);
 			}
 			db.audit("R", request_id, request_id, "request_id", "INSERT", null, request_id, "Request created");
-			start_request(db, request_id, result, input.count_only, input.notify_insurance_officer, input.notify_customer, input.customer_notify_msg,
+			start_request(db, request_id, result, input.count_only, input.notify_insurance_officer, input.notify_customer, input.customer_notify_msg, input.customer_notify_attach,
 				input.customer_sms_msg, input.cancel_oninput_notify, input.prompt_time_pos_no, input.prompt_time_date);
 			result.request_id = request_id;
 			return result;
@@ -183,8 +188,9 @@ namespace torlato
 		// Starts a stored request, as creation and allocation do: a count-only one (count_only "Y" or the SRF's) is
 		// finalised; any other gets its due date from the SRF's standard (when it has none) and the actions of the
 		// workflow's first steps (their officers mailed unless cancel_notify is "Y"). Then the notifications asked for:
-		// the SRF's insurance officer, and the customers by mail (the message, else the SRF's text) and SMS (recorded).
-		private static void start_request(merit_db db, int request_id, c__request_creation result, string count_only, string notify_ins, string notify_customer, string customer_msg, string sms_msg, string cancel_notify, PBArray prompt_positions, PBArray prompt_dates)
+		// the SRF's insurance officer, and the customers by mail (the message, else the SRF's text, with the files of
+		// customer_attach) and SMS (recorded).
+		private static void start_request(merit_db db, int request_id, c__request_creation result, string count_only, string notify_ins, string notify_customer, string customer_msg, PBArray customer_attach, string sms_msg, string cancel_notify, PBArray prompt_positions, PBArray prompt_dates)
 		{
 			DataRow r = db.select("select r.service_code, r.request_code, r.function_code, r.request_datetime, r.due_datetime, r.request_description, f.count_only, f.response_days, " +
 				"f.response_hrs, f.response_mins, f.insurance_officer, f.email_notify_subject, f.email_notify_message from request r join function_type f on f.service_code = r.service_code " +
@@ -204,7 +210,9 @@ namespace torlato
 			if (notify_customer == "Y")
 			{
 				result.email_message = customer_msg.Trim() == "" ? Convert.ToString(r["email_notify_message"]) : customer_msg;
-				result.email_sent = c__ws_merit_action.mail_customers(db, request_id, 0, Convert.ToString(r["email_notify_subject"]), result.email_message);
+				string[] files = new string[customer_attach == null ? 0 : customer_attach.GetSize()];
+				for (int i = 0; i < files.Length; i++) files[i] = (PBString)customer_attach[i + 1];
+				result.email_sent = c__ws_merit_action.mail_customers(db, request_id, 0, Convert.ToString(r["email_notify_subject"]), result.email_message, files);
 			}
 			result.sms_message = sms_msg;
 			result.sms_sent = c__ws_merit_action.sms_customers(db, request_id, 0, sms_msg);
@@ -298,7 +306,13 @@ namespace torlato
 						failed += "; request " + i + ": " + made.ws_message;
 						continue;
 					}
-					for (int j = 1; j <= n.attach_dets.GetSize(); j++) c__ws_merit_action.save_attachment(db, made.request_id, 0, (c__attach_details)n.attach_dets[j]);
+					string error = null;
+					for (int j = 1; error == null && j <= n.attach_dets.GetSize(); j++) error = c__ws_merit_action.save_attachment(db, made.request_id, 0, (c__attach_details)n.attach_dets[j]);
+					if (error != null)
+					{
+						failed += "; request " + i + ": " + error;
+						continue;
+					}
 					db.audit("R", made.request_id, made.request_id, "app_id", "INSERT", null, app_id, "Request captured off-line");
 					db.commit();
 					result.name_id = result.name_id + 1;
@@ -412,7 +426,7 @@ namespace torlato
 				db.execute("update request r set officer_responsible_code = coalesce(r.officer_responsible_code, f.responsible_code, @p1) from function_type f " +
 					"where r.request_id = @p0 and f.service_code = r.service_code and f.request_code = r.request_code and f.function_code = r.function_code", request_id, db.responsible_code);
 				db.audit("R", request_id, request_id, "allocated_ind", "UPDATE", "N", "Y", "Request allocated");
-				start_request(db, request_id, result, count_only, notify_ins_officer, notify_customer, "", null, "N", null, null);
+				start_request(db, request_id, result, count_only, notify_ins_officer, notify_customer, "", null, null, "N", null, null);
 				result.request_id = request_id;
 				db.commit();
 			}

@@ -172,7 +172,7 @@ namespace torlato
 					customer ? "C" : a == null || ((string)a.address_type).Trim() == "" ? null : (string)a.address_type, name_id);
 			else if ((int)current != id) db.execute("update request_address set address_id = @p1 where request_id = @p0 and address_id = @p2", request_id, id, current);
 			if (a != null)
-				db.execute("update address set house_number = @p1, house_suffix = @p2, street_name = @p3, street_type = @p4, locality = @p5, postcode = @p6, property_no = @p7, " +
+				db.execute("update address set house_number = @p1, house_suffix = @p2, street_name = @p3, street_type = @p4, locality = @p5, postcode = @p6, property_no = nullif(@p7, ''), " +
 					"gis_x_coord = @p8, gis_y_coord = @p9, address_desc = @p10, area_group = @p11 where address_id = @p0", id, a.house_number, a.house_suffix, a.street_name,
 					a.street_type, a.locality, a.postcode, a.property_no, a.gis_x_coord, a.gis_y_coord, a.address_desc, a.area_group);
 			db.audit("R", request_id, request_id, customer ? "customer_address" : "location_address", "UPDATE", current, id, "Web input corrected");
@@ -209,7 +209,9 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!web_input_login(db, result, user_id, password, request_id)) return result;
-				for (int i = 1; i <= attach_dets.GetSize(); i++) c__ws_merit_action.save_attachment(db, request_id, 0, (c__attach_details)attach_dets[i]);
+				string error = null;
+				for (int i = 1; error == null && i <= attach_dets.GetSize(); i++) error = c__ws_merit_action.save_attachment(db, request_id, 0, (c__attach_details)attach_dets[i]);
+				if (error != null) return merit_db.status(result, -1, error);
 				db.commit();
 			}
 			return result;
