@@ -40,9 +40,10 @@ namespace torlato.tests
 		public void customer_is_looked_up_and_opened_with_their_address_summary()
 		{
 			int name_id = name("Gsixteen", "Alma", "0391600001", "alma@g16.test");
-			int address_id = address("12", "Gsixteen", "G16-1");
+			int home = address("5", "Gsixteenhome", null), address_id = address("12", "Gsixteen", "G16-1");
 			merit.sql("insert into name_address (name_id, address_id, address_type) values (@p0, @p1, 'HOME')", name_id, address_id);
 			int request_id = request(name_id, address_id, 1);
+			merit.sql("insert into request_address (request_id, address_id, name_id, address_type) values (@p0, @p1, @p2, 'C')", request_id, home, name_id);
 			merit.sql("insert into remark (note_class, name_id, comment) values ('N', @p0, 'Prefers e-mail')", name_id);
 			merit.sql("insert into facility (facility_name, address_id) values ('G16 hall', @p0)", address_id);
 			merit.prop_sql("insert into property (property_no, house_number, street_name, assessment_no) values ('G16-1', '12', 'Gsixteen', 'A16')");
@@ -57,6 +58,7 @@ namespace torlato.tests
 			Assert.Equal("HOME", customer.address_dets.Single().address_type);
 			Assert.Equal(request_id, customer.request_dets.Single().request_id);
 			Assert.Equal("G16N service - G16N request - G16N function", customer.request_dets[0].srf_name);
+			Assert.Equal("12 Gsixteen St Gsixville", customer.request_dets[0].location_address);
 			Assert.Equal("Prefers e-mail", customer.notes_dets.Single().notes);
 
 			address_summary summary = ws.ws_get_address_summary(merit.user, merit.password, customer.address_id, 10);

@@ -42,7 +42,7 @@ namespace torlato
 			"r.input_by_code, concat_ws(' ', i.given_names, i.surname) as input_by_name, r.request_description, r.request_description as request_details, " +
 			"r.request_instruction, r.notify_customer_ind, r.facility_id, fa.facility_name, " +
 			"(select " + address_line("la") + " from request_address x join address la on la.address_id = x.address_id " +
-			"where x.request_id = r.request_id order by x.address_id limit 1) as location_address";
+			"where x.request_id = r.request_id and coalesce(x.address_type, '') <> 'C' order by x.address_id limit 1) as location_address";
 
 		private const string request_joins = " left join service_type s on s.service_code = r.service_code " +
 			"left join request_type t on t.service_code = r.service_code and t.request_code = r.request_code " +
