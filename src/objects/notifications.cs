@@ -109,7 +109,7 @@ namespace torlato
 
 		// Mails each e-mail recipient (email_name_type "O" an officer, "C" a customer, with its code; the address looked up
 		// when email_to is empty) the subject and body with the files of email_attach (";" between them, under the attachment
-		// folder unless absolute), and records the SMS text for each mobile number; every message is recorded.
+		// folder), and records the SMS text for each mobile number; every message is recorded.
 		public PBString ws_send_manual_notification(PBString user_id, PBString password, c__notify_input notify_input)
 		{
 			c__notify_input n = notify_input;
@@ -122,8 +122,9 @@ namespace torlato
 				foreach (string file in ((string)n.email_attach).Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
 				{
 					if (c__ws_merit_action.blank(file)) continue;
-					string path = Path.Combine(c__traveller.attachment_folder, file.Trim());
-					if (!File.Exists(path)) return "Unknown attachment: " + file.Trim();
+					string folder = Path.GetFullPath(c__traveller.attachment_folder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+					string path = Path.GetFullPath(Path.Combine(folder, file.Trim()));
+					if (!path.StartsWith(folder, StringComparison.Ordinal) || !File.Exists(path)) return "Unknown attachment: " + file.Trim();
 					files.Add(path);
 				}
 				List<string> to = new List<string>();
