@@ -299,7 +299,7 @@ namespace torlato
 			using (merit_db db = merit_db.merit())
 			{
 				if (!db.portal_login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
-				int request_id = Convert.ToInt32(db.scalar("select coalesce(max(request_id), 0) + 1 from request"));
+				int request_id = c__ws_merit_request.next_request_id(db);
 				string description = "Property address: " + new_service.property_address + "\nRate payer: " + new_service.rate_payer_name +
 					"\nRate amount: " + ((decimal)new_service.rate_amt).ToString(CultureInfo.InvariantCulture);
 				if (db.execute("insert into request (request_id, service_code, request_code, function_code, allocated_ind, officer_responsible_code, refer_no, request_description) " +

@@ -113,7 +113,7 @@ namespace torlato
 			return officer.Trim() == "" || db.scalar("select responsible_code from officer where responsible_code = @p0", officer) != null;
 		}
 
-		private static int next_request_id(merit_db db)
+		internal static int next_request_id(merit_db db)
 		{
 			return Convert.ToInt32(db.scalar("select coalesce(max(request_id), 0) + 1 from request"));
 		}
