@@ -93,6 +93,7 @@ namespace torlato.tests
 			int id = merit.request("G8S", "Wait");
 			int started = Convert.ToInt32(scalar("select action_id from action where request_id = @p0", id));
 			int later = Convert.ToInt32(scalar("insert into action (request_id, position_no, action_required, assign_datetime, due_datetime) values (@p0, 2, 'FIX', now() + interval '3 days', now() + interval '9 days') returning action_id", id));
+			int own = Convert.ToInt32(scalar("insert into action (request_id, position_no, action_required, assign_datetime, status_code, suspend_from) values (@p0, 3, 'FIX', now(), 'S', now()) returning action_id", id));
 			DateTime from = DateTime.Today.AddDays(1).AddHours(9), until = from.AddDays(4);
 			object due = scalar("select due_datetime from request where request_id = @p0", id), action_due = scalar("select due_datetime from action where action_id = @p0", started);
 
@@ -105,7 +106,7 @@ namespace torlato.tests
 			Assert.Equal(((DateTime)due).AddDays(2), scalar("select due_datetime from request where request_id = @p0", id));
 			Assert.Equal(from.AddDays(2), scalar("select status_datetime from request where request_id = @p0", id));
 			Assert.Equal(((DateTime)action_due).AddDays(2), scalar("select due_datetime from action where action_id = @p0", started));
-			Assert.Equal("O O", scalar("select r.status_code || ' ' || a.status_code from request r, action a where r.request_id = @p0 and a.action_id = @p1", id, started));
+			Assert.Equal("O O S", scalar("select r.status_code || ' ' || a.status_code || ' ' || b.status_code from request r, action a, action b where r.request_id = @p0 and a.action_id = @p1 and b.action_id = @p2", id, started, own));
 			suspend_details s = service.ws_get_request_details(merit.user, merit.password, id).suspend_dets.Single();
 			Assert.Equal("N " + from.AddDays(2).ToString("yyyy-MM-dd HH:mm"), s.open_ind + " " + s.suspend_to.ToString("yyyy-MM-dd HH:mm"));
 		}

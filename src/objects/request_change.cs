@@ -435,7 +435,7 @@ namespace torlato
 				foreach (DataRow a in open_actions(db, request_id).Rows)
 				{
 					bool started = (DateTime)a["assign_datetime"] <= from;
-					if ((started ? susp_acts_started : susp_acts_not_started) != "Y") continue;
+					if ((string)a["status_code"] != "O" || (started ? susp_acts_started : susp_acts_not_started) != "Y") continue;
 					c__ws_merit_action.change_action(db, request_id, (int)a["action_id"], "status_code", "S", "Suspended with the request", null);
 					db.execute("update action set suspend_from = @p1, suspend_to = @p2::timestamp where action_id = @p0", a["action_id"], from, to);
 				}
