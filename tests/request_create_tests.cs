@@ -106,8 +106,12 @@ namespace torlato.tests
 			Assert.Equal("C Y", scalar("select status_code || ' ' || finalised_ind from request where request_id = @p0", made.request_id));
 			Assert.Equal(0L, scalar("select count(*) from action where request_id = @p0", made.request_id));
 
-			request_creation stats = new PBWS__ws_merit_request().ws_create_other_stats(merit.user, merit.password, input("", "Stats"), new[] { "G7K", "G7L" }, new[] { "R", "R" }, new[] { "F", "F" });
+			request_input tally = input("", "Stats");
+			tally.customer_name_det = new[] { new customer_name_details { surname = "G7Tally" } };
+			tally.address_det = new[] { new address_details { street_name = "G7Tally" } };
+			request_creation stats = new PBWS__ws_merit_request().ws_create_other_stats(merit.user, merit.password, tally, new[] { "G7K", "G7L" }, new[] { "R", "R" }, new[] { "F", "F" });
 			Assert.Equal(0, stats.ws_status);
+			Assert.Equal(2L, scalar("select (select count(*) from names where surname = 'G7Tally') + (select count(*) from address where street_name = 'G7Tally')"));
 			Assert.Equal(2L, scalar("select count(*) from request where request_description = 'Stats' and count_only = 'Y' and finalised_ind = 'Y'"));
 			Assert.Equal(0L, scalar("select count(*) from action a join request r on r.request_id = a.request_id where r.request_description = 'Stats'"));
 		}

@@ -103,7 +103,11 @@ namespace torlato
 				if (!officer_known(db, officer)) return "Unknown officer: " + officer;
 			}
 			for (int i = 1; i <= input.customer_notify_attach.GetSize(); i++)
-				if (!File.Exists(Path.Combine(c__traveller.attachment_folder, (PBString)input.customer_notify_attach[i]))) return "Unknown attachment: " + input.customer_notify_attach[i];
+			{
+				string folder = Path.GetFullPath(c__traveller.attachment_folder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+				string file = Path.GetFullPath(Path.Combine(folder, (PBString)input.customer_notify_attach[i]));
+				if (!file.StartsWith(folder, StringComparison.Ordinal) || !File.Exists(file)) return "Unknown attachment: " + input.customer_notify_attach[i];
+			}
 			return null;
 		}
 
@@ -115,6 +119,7 @@ namespace torlato
 
 		internal static int next_request_id(merit_db db)
 		{
+			db.execute("lock table request in exclusive mode");
 			return Convert.ToInt32(db.scalar("select coalesce(max(request_id), 0) + 1 from request"));
 		}
 
@@ -147,6 +152,7 @@ namespace torlato
 						"values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10) returning name_id", c.surname, c.given_names, c.initials, c.pref_title, c.telephone,
 						c.work_phone, c.mobile_no, c.fax_no, c.email_address, c.company_name, c.name_type);
 				db.execute("insert into request_name (request_id, name_id, name_type) values (@p0, @p1, nullif(@p2, '')) on conflict do nothing", request_id, name_id, c.name_type);
+				c.name_id = name_id;
 				if (first_name == 0) first_name = name_id;
 			}
 			for (int i = 1; i <= input.address_det.GetSize(); i++)
@@ -159,6 +165,7 @@ namespace torlato
 						"@p5, nullif(@p6, ''), @p7, @p8, @p9, @p10, @p11, @p12, case when @p13 = 'Y' then 'Y' else 'N' end, @p14, @p15, @p16, @p17, nullif(@p18, 0)) returning address_id",
 						a.house_number, a.house_suffix, a.street_name, a.street_type, a.locality, a.postcode, a.property_no, a.gis_x_coord, a.gis_y_coord, a.melway_map, a.melway_ref,
 						a.address_type, a.address_desc, a.confidential, a.area_group, a.municipality, a.road_type, a.road_responsibility, a.street_id);
+				a.address_id = address_id;
 				db.execute("insert into request_address (request_id, address_id, address_type, name_id) values (@p0, @p1, nullif(@p2, ''), @p3) on conflict do nothing",
 					request_id, address_id, a.address_type, (string)a.address_type == "C" && first_name > 0 ? (object)first_name : null);
 				if ((string)a.address_type == "C" && first_name > 0)
