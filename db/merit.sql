@@ -596,7 +596,7 @@ create table portal_user (
 	registered_date timestamp not null default now()
 );
 
--- codes (issue 5): the code tables of the drop-downs and look-ups
+-- codes: the code tables of the drop-downs and look-ups
 create table address_type (
 	address_type varchar(10) primary key,
 	address_type_desc varchar(60) not null
@@ -699,7 +699,7 @@ create table std_letter (
 	document_path varchar(500) not null
 );
 
--- preferences (issue 4)
+-- preferences
 -- An officer's own settings are columns of officer and officer_options; officer.status_ind is 'A' active, 'I' inactive.
 -- An officer's saved in-tray filters: filter_type 'R' requests, 'A' actions; filter_share 'Y' shares it with the data group group_code.
 -- The default filters are officer_options' def_req_filter_code and def_act_filter_code.
@@ -760,7 +760,7 @@ create table viewed_by (
 	viewed_date timestamp not null default now()
 );
 
--- directories (issue 25)
+-- directories
 -- The community directory's codes: code_type 'CATEGORY', 'AUDIENCE', 'ORGANISATION' or 'LANGUAGE'; keywords belong to a category.
 create table com_dir_code (
 	code_type varchar(20) not null,
@@ -936,7 +936,7 @@ create table kbase_srf (
 	foreign key (service_code, request_code, function_code) references function_type
 );
 
--- request_create (issue 7)
+-- request_create
 -- Requests linked to each other (a clone and its original); a link is kept both ways.
 create table request_link (
 	request_id integer not null references request,
@@ -972,7 +972,7 @@ insert into web_template_bookmark values
 	('house_number', 'A', 'House number'), ('street_name', 'A', 'Street'), ('street_type', 'A', 'Street type'),
 	('locality', 'A', 'Locality'), ('postcode', 'A', 'Postcode'), ('address_desc', 'A', 'Location description');
 
--- action_complete (issue 15)
+-- action_complete
 -- The holidays of a calendar (cal_code as function_type.cal_code and officer.calendar_code): holiday_type 'P' public,
 -- 'S' school, from date_from to date_to. Due dates count them only where the SRF includes them.
 create table holiday (
@@ -996,7 +996,7 @@ insert into holiday (cal_code, holiday_type, date_from, date_to, holiday_name) v
 	('VIC', 'S', '2025-04-05', '2025-04-21', 'Term 1 holidays'), ('VIC', 'S', '2025-07-05', '2025-07-20', 'Term 2 holidays'),
 	('VIC', 'S', '2025-09-20', '2025-10-05', 'Term 3 holidays');
 
--- catalogue (issue 6)
+-- catalogue
 -- In the core tables: workflow.prompt_for_time 'Y' asks the request's creator for the step's time (ws_get_srf_chk);
 -- function_type.request_completion, see srf_cust_notify.
 -- Help notes: a service's (request_code and function_code ''), a request type's (function_code '') or an SRF's;
@@ -1054,7 +1054,7 @@ create table srf_cust_notify (
 	foreign key (service_code, request_code, function_code) references function_type
 );
 
--- edms (issue 22)
+-- edms
 -- A request's links to documents of the document-management system (document_id: the document's number there).
 create table edms_link (
 	request_id integer not null references request,
@@ -1062,7 +1062,7 @@ create table edms_link (
 	primary key (request_id, document_id)
 );
 
--- messages (issue 23)
+-- messages
 -- Officers' messages to each other, optionally about a request.
 create table message (
 	message_id serial primary key,
@@ -1092,7 +1092,7 @@ create table chat_log (
 	chat_datetime timestamp not null default now()
 );
 
--- officer summary (issue 18): the reports officers may run and the reports on their dashboards
+-- officer summary: the reports officers may run and the reports on their dashboards
 -- A report: access_type 'A' lets every role run it, 'R' only the role access_for; report_data holds its saved criteria.
 create table report (
 	report_no serial primary key,
@@ -1115,7 +1115,7 @@ create table report_dashboard (
 	primary key (responsible_code, report_no)
 );
 
--- reports (issue 19)
+-- reports
 -- The numbered MERIT views: requests of a period counted per division, department, officer, service, request or
 -- function (report_type).
 create table merit_view (
@@ -1132,7 +1132,7 @@ insert into merit_view values
 	(5, 'Requests by request type', 'Requests received in the period per service and request', 'request'),
 	(6, 'Requests by SRF', 'Requests received in the period per service, request and function', 'function');
 
--- udfs (issue 11)
+-- udfs
 -- User-defined fields (UDFs): udf_class 'R' for the requests of an SRF (its codes), 'N' names, 'A' addresses and
 -- 'F' facilities (codes ''). udf_type 'C' text, 'N' number, 'D' date, 'L' a value of the look-up type udf_looktype.
 -- access_type: the access types that show the UDF; save_type: the save types at which a mandatory UDF
@@ -1180,7 +1180,7 @@ create table udf_ddlb (
 	primary key (udf_looktype, ddlb_code)
 );
 
--- portal (issue 24)
+-- portal
 -- In the core tables: portal_user.user_address, the address the customer gave on the portal; portal_user.pw_reset_ind
 -- 'Y' once the security question was answered, until the new password is set. web_template's categories are the request
 -- categories of the portal and the apps: app_id the app they are for (null: every app), category_group the portal's
@@ -1230,11 +1230,11 @@ create table reminder (
 	sent_ind char(1) not null default 'N'
 );
 
--- actions (issue 14): no tables of its own. An action filter (officer_filter, filter_type 'A') is a filter expression
--- over the action in-tray row's columns, as the request in-tray's (issue 12).
+-- actions: no tables of its own. An action filter (officer_filter, filter_type 'A') is a filter expression
+-- over the action in-tray row's columns, as the request in-tray's.
 -- Actions added by hand, outside the workflow, have position_no -1, which no workflow step follows.
 
--- bookings (issue 20)
+-- bookings
 -- In the core tables: function_type.allowance_no, how many times a year a property may use the SRF, in the allowance
 -- year that starts on allowance_day/allowance_month (0: 1 January). A request is booked on its due date, in the area
 -- (address.area_group) of its location address.
@@ -1316,10 +1316,10 @@ create table appointment (
 );
 create unique index appointment_booked on appointment (appt_date_guid) where status_ind = 'A';
 
--- web input (issue 21)
+-- web input
 -- The answers given with a request submitted on the web are its UDF values (udf_value, udf_class 'R').
 
--- request_change (issue 9)
+-- request_change
 -- A request's suspensions, from suspend_from to suspend_to (null: until activated), open_ind 'Y' while it lasts;
 -- activating the request ends it (open_ind 'N', suspend_to when it was activated).
 create table request_suspend (
@@ -1332,7 +1332,7 @@ create table request_suspend (
 	comments text
 );
 
--- request_view (issue 8)
+-- request_view
 -- The work orders raised for a request in the works system: its work request and work order, with their statuses.
 create table workorder (
 	request_id integer not null references request,
@@ -1345,11 +1345,11 @@ create table workorder (
 	primary key (request_id, work_request_id)
 );
 
--- intray_search (issue 12)
+-- intray_search
 -- No tables of its own. The in-trays apply the officer's filter (officer_filter, filter_type 'R' requests, 'A' actions):
 -- filter_data, when given, is a filter expression over the in-tray row's columns (the fields of action_intray_details),
 -- as a DataWindow filter, e.g. priority = 'H' and finalised_ind = 'N'. filter_no 0 (or empty) is no filter.
 
--- notifications (issue 13)
+-- notifications
 -- No tables of its own: every message is a notification row (attachments: the files sent, ';' between them); an ad hoc
 -- communication with a customer (made outside MERIT) has reason_sent 'Ad hoc customer notification'.
