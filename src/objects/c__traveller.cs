@@ -53,6 +53,14 @@ namespace torlato
 			return builder.ConnectionString;
 		}
 
+		// The full path of the file under the attachment folder, or null when it is missing or lies outside the folder.
+		public static string attachment(string file)
+		{
+			string folder = Path.GetFullPath(attachment_folder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+			string path = Path.GetFullPath(Path.Combine(folder, file));
+			return path.StartsWith(folder, StringComparison.Ordinal) && File.Exists(path) ? path : null;
+		}
+
 		// Sends a mail with the files (under the attachment folder unless absolute); it lands in the pick-up folder as an .eml file.
 		public static void send_mail(string to, string subject, string body, string[] attachments)
 		{

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
-using System.IO;
 using System.Net.Mail;
 using Sybase.PowerBuilder;
 
@@ -122,9 +121,8 @@ namespace torlato
 				foreach (string file in ((string)n.email_attach).Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
 				{
 					if (c__ws_merit_action.blank(file)) continue;
-					string folder = Path.GetFullPath(c__traveller.attachment_folder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-					string path = Path.GetFullPath(Path.Combine(folder, file.Trim()));
-					if (!path.StartsWith(folder, StringComparison.Ordinal) || !File.Exists(path)) return "Unknown attachment: " + file.Trim();
+					string path = c__traveller.attachment(file.Trim());
+					if (path == null) return "Unknown attachment: " + file.Trim();
 					files.Add(path);
 				}
 				List<string> to = new List<string>();

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using Sybase.PowerBuilder;
 
 namespace torlato
@@ -103,11 +102,7 @@ namespace torlato
 				if (!officer_known(db, officer)) return "Unknown officer: " + officer;
 			}
 			for (int i = 1; i <= input.customer_notify_attach.GetSize(); i++)
-			{
-				string folder = Path.GetFullPath(c__traveller.attachment_folder).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-				string file = Path.GetFullPath(Path.Combine(folder, (PBString)input.customer_notify_attach[i]));
-				if (!file.StartsWith(folder, StringComparison.Ordinal) || !File.Exists(file)) return "Unknown attachment: " + input.customer_notify_attach[i];
-			}
+				if (c__traveller.attachment((PBString)input.customer_notify_attach[i]) == null) return "Unknown attachment: " + input.customer_notify_attach[i];
 			return null;
 		}
 
