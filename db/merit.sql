@@ -1,4 +1,6 @@
 -- The MERIT database. Tables are named for the MERIT entity; a column is named as the structure field it fills.
+-- Passwords (officer, portal_user) are kept as salted hashes: crypt(password, gen_salt('bf')).
+create extension if not exists pgcrypto;
 
 -- Officers, their options, roles and security (the session start)
 create table officer (

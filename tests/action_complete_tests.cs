@@ -77,7 +77,7 @@ namespace torlato.tests
 			Assert.Equal(new DateTime(2030, 1, 14, 10, 0, 0), due(friday, 1, 0, "Y", "Y", "Y", "Y", "N"));
 			Assert.Equal(new DateTime(2030, 1, 14, 2, 0, 0), due(friday.AddHours(10), 0, 6, "N", "N", "Y", "Y", "N"));
 
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, calendar_code) values ('G7D', 'g7d', 'pw', 'Days', 'G7')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, calendar_code) values ('G7D', 'g7d', crypt('pw', gen_salt('bf')), 'Days', 'G7')");
 			Assert.Equal(9, new PBWS__ws_traveller().ws_get_working_days("g7d", "pw", new DateTime(2030, 1, 7), new DateTime(2030, 1, 20)).name_id);
 			Assert.Equal("Date from is after date to", new PBWS__ws_traveller().ws_get_working_days("g7d", "pw", new DateTime(2030, 1, 20), new DateTime(2030, 1, 7)).ws_message);
 		}
@@ -86,7 +86,7 @@ namespace torlato.tests
 		public void bypass_leaves_the_next_steps_for_the_officer_to_trigger()
 		{
 			merit.srf("G7B");
-			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('G7B', 'g7b', 'pw', 'Bypass')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('G7B', 'g7b', crypt('pw', gen_salt('bf')), 'Bypass')");
 			int request_id = merit.request("G7B", "Bypass");
 
 			completed_action done = new PBWS__ws_merit_action().ws_complete_action(merit.user, merit.password, first_action(request_id), request_id, "DONE", "", DateTime.MinValue, "Y");

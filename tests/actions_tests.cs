@@ -16,7 +16,7 @@ namespace torlato.tests
 
 		static void officer(string code, string group)
 		{
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names, email_address, data_group) values (@p0, lower(@p0), 'pw', @p0, 'Gus', lower(@p0) || '@g14.test', @p1)", code, group);
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names, email_address, data_group) values (@p0, lower(@p0), crypt('pw', gen_salt('bf')), @p0, 'Gus', lower(@p0) || '@g14.test', @p1)", code, group);
 		}
 
 		[Fact]

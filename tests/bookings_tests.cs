@@ -137,7 +137,7 @@ namespace torlato.tests
 			merit.sql("insert into appt_code values ('TYPE', 'B20T', 'In person'), ('REASON', 'B20R', 'Permit')");
 			merit.sql("insert into appt_slot values ('b20-1', 'B20T', 'B20R', '2030-02-04 09:00', 'Town hall'), ('b20-2', 'B20T', 'B20R', '2030-02-04 10:00', 'Town hall'), ('b20-3', 'B20T', 'B20R', '2030-02-05 09:00', 'Town hall')");
 			foreach (string user in new[] { "b20a", "b20b" })
-				merit.sql("with n as (insert into names (surname) values (@p0) returning name_id) insert into portal_user (user_id, password, name_id) select @p0, 'pw', name_id from n", user);
+				merit.sql("with n as (insert into names (surname) values (@p0) returning name_id) insert into portal_user (user_id, password, name_id) select @p0, crypt('pw', gen_salt('bf')), name_id from n", user);
 			PBWS__ws_portal portal = new PBWS__ws_portal();
 
 			Assert.Equal(0, portal.ws_maint_appointments("b20a", "pw", "A", new appoint_input { appoint_date_guid = "b20-1", appoint_guid = "b20-apt" }).ws_status);

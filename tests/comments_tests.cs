@@ -151,7 +151,7 @@ namespace torlato.tests
 			int own = request("CMP"), others = merit.request("CMP", "Someone else's");
 			int name_id = insert_id("insert into names (surname) values ('Portal') returning name_id");
 			merit.sql("insert into request_name (request_id, name_id) values (@p0, @p1)", own, name_id);
-			merit.sql("insert into portal_user (user_id, password, name_id) values ('cmp@home', 'pw', @p0)", name_id);
+			merit.sql("insert into portal_user (user_id, password, name_id) values ('cmp@home', crypt('pw', gen_salt('bf')), @p0)", name_id);
 			PBWS__ws_portal portal = new PBWS__ws_portal();
 
 			Assert.Equal(0, portal.ws_add_portal_request_notes("cmp@home", "pw", new notes_input { request_id = own, notes = "Still broken" }).ws_status);

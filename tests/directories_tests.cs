@@ -107,6 +107,7 @@ namespace torlato.tests
 			ws_result created = admin.ws_create_bus_dir_entry(merit.user, merit.password, name_id, "d25bean", "beans", "Newspaper", "PO Box 25", "", "Deeville", "3025");
 			Assert.Equal(0, created.ws_status);
 			Assert.Equal(0, new PBWS__ws_portal().ws_get_community_dir_codes("d25bean", "beans").ws_status);
+			Assert.NotEqual("beans", merit.scalar("select password from portal_user where user_id = 'd25bean'"));
 
 			bus_list_dets listed = admin.ws_get_business_list(merit.user, merit.password).business_det.Single(b => b.name_id == name_id);
 			Assert.Equal("Bean There", listed.company_name);
@@ -276,7 +277,7 @@ namespace torlato.tests
 		public static int portal_user(string user_id, string surname)
 		{
 			int name_id = name(surname + " company");
-			merit.sql("insert into portal_user (user_id, password, name_id) values (@p0, 'pw', @p1)", user_id, name_id);
+			merit.sql("insert into portal_user (user_id, password, name_id) values (@p0, crypt('pw', gen_salt('bf')), @p1)", user_id, name_id);
 			return name_id;
 		}
 	}

@@ -21,7 +21,7 @@ namespace torlato.tests
 			if (made) return;
 			made = true;
 			merit.srf("EDMS");
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, edms_user_id, edms_password) values ('EDMS', 'edms', 'edms', 'Docs', 'trimuser', 'trimpw')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, edms_user_id, edms_password) values ('EDMS', 'edms', crypt('edms', gen_salt('bf')), 'Docs', 'trimuser', 'trimpw')");
 		}
 
 		public void Dispose()
@@ -92,8 +92,8 @@ namespace torlato.tests
 		[Fact]
 		public void document_system_needs_an_accepted_edms_login()
 		{
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, edms_user_id, edms_password) values ('EDMSX', 'edmsx', 'edmsx', 'Wrong', 'trimuser', 'wrong')");
-			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('EDMSN', 'edmsn', 'edmsn', 'None')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, edms_user_id, edms_password) values ('EDMSX', 'edmsx', crypt('edmsx', gen_salt('bf')), 'Wrong', 'trimuser', 'wrong')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('EDMSN', 'edmsn', crypt('edmsn', gen_salt('bf')), 'None')");
 			int request_id = merit.request("EDMS", "Refused");
 			Assert.Equal(-1, t.ws_edms_available("edmsx", "edmsx").ws_status);
 			Assert.Equal(-1, t.ws_edms_available("edmsn", "edmsn").ws_status);

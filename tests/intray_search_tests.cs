@@ -12,7 +12,7 @@ namespace torlato.tests
 
 		static void officer(string code, string group)
 		{
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, data_group) values (@p0, lower(@p0), 'pw', @p0 || ' officer', @p1)", code, group);
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, data_group) values (@p0, lower(@p0), crypt('pw', gen_salt('bf')), @p0 || ' officer', @p1)", code, group);
 		}
 
 		// A request of the SRF for the officer, with a customer (surname, given names) and a location address when given.

@@ -21,7 +21,7 @@ namespace torlato.tests
 		{
 			merit.sql("insert into role values ('L5', 'Login five')");
 			merit.sql("insert into role_security (role_code, sys_code, function_code, avail_ind) values ('L5', 'TRAVELLER', 'allow_action', 'Y')");
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, default_role) values ('L5', 'login5', 'pw5', 'Five', 'L5')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, default_role) values ('L5', 'login5', crypt('pw5', gen_salt('bf')), 'Five', 'L5')");
 			merit.sql("insert into officer_role values ('L5', 'L5')");
 			merit.sql("insert into officer_options (responsible_code, colour_theme, actlist_odue) values ('L5', 'dark', 'red')");
 			merit.sql("insert into merit_ini values ('SETTINGS', 'property_system', 'PROPSYS')");
@@ -73,10 +73,11 @@ namespace torlato.tests
 		[Fact]
 		public void password_change_needs_the_old_password()
 		{
-			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('PW', 'pwuser', 'old', 'Word')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('PW', 'pwuser', crypt('old', gen_salt('bf')), 'Word')");
 			Assert.Equal("OK", new PBWS__ws_merit_admin().ws_change_password("pwuser", "old", "new"));
 			Assert.False(new PBWS__ws_merit_admin().ws_merit_login("pwuser", "old").validated);
 			Assert.True(new PBWS__ws_merit_admin().ws_merit_login("pwuser", "new").validated);
+			Assert.NotEqual("new", merit.scalar("select password from officer where user_id = 'pwuser'"));
 		}
 	}
 }

@@ -35,7 +35,7 @@ namespace torlato.tests
 			}
 			execute(prop_database, File.ReadAllText(Path.Combine(root, "db/propsys.sql")));
 			execute(database, File.ReadAllText(Path.Combine(root, "db/merit.sql")));
-			sql("insert into officer (responsible_code, user_id, password, surname, given_names, email_address) values (@p0, @p1, @p2, 'Tester', 'Terry', 'terry@council.test')", officer, user, password);
+			sql("insert into officer (responsible_code, user_id, password, surname, given_names, email_address) values (@p0, @p1, crypt(@p2, gen_salt('bf')), 'Tester', 'Terry', 'terry@council.test')", officer, user, password);
 			run("bash", "serve.sh start");
 			string[] args = { "user_id", user, "password", password, "server", "127.0.0.1", "database", database, "db_user", "merit", "db_pwd", "merit" };
 			Assert.Equal("0", (string)soap("ws_traveller", "ws_set_traveller_db_connection", args).Element(ns + "ws_status"));

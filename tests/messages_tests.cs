@@ -12,7 +12,7 @@ namespace torlato.tests
 		// An officer whose user id is the code in lower case and whose password is "pw".
 		static void officer(string code)
 		{
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names) values (@p0, lower(@p0), 'pw', 'Officer', @p0)", code);
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names) values (@p0, lower(@p0), crypt('pw', gen_salt('bf')), 'Officer', @p0)", code);
 		}
 
 		[Fact]
@@ -69,7 +69,7 @@ namespace torlato.tests
 		{
 			officer("MSH");
 			int name_id = Convert.ToInt32(merit.scalar("insert into names (surname) values ('Chatter') returning name_id"));
-			merit.sql("insert into portal_user (user_id, password, name_id) values ('chatter', 'pw', @p0)", name_id);
+			merit.sql("insert into portal_user (user_id, password, name_id) values ('chatter', crypt('pw', gen_salt('bf')), @p0)", name_id);
 			PBWS__ws_portal p = new PBWS__ws_portal();
 			Assert.Equal(0, p.ws_add_chat_log("chatter", "pw", new chat_input { to_officer = "MSH", chat_txt = "Is my bin fixed?" }).ws_status);
 			merit.sql("insert into chat_log (user_id, officer_code, received_ind, chat_txt) values ('chatter', 'MSH', 'Y', 'Tomorrow')");

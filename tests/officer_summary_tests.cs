@@ -17,7 +17,7 @@ namespace torlato.tests
 		// An officer of these tests, who logs in with their code in lower case and password "pw".
 		static void officer(string code)
 		{
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names) values (@p0, lower(@p0), 'pw', @p0 || ' Surname', 'Given')", code);
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names) values (@p0, lower(@p0), crypt('pw', gen_salt('bf')), @p0 || ' Surname', 'Given')", code);
 		}
 
 		// A request of the H18 SRF for the officer, with that status and due time (an SQL expression).

@@ -33,6 +33,7 @@ namespace torlato.tests
 			Assert.Equal("User id already registered: pta@portal.test", p.ws_portal_to_register("pta@portal.test"));
 			login_result login = p.of_start_portal("pta@portal.test", "secret");
 			Assert.True(login.validated);
+			Assert.NotEqual("secret", merit.scalar("select password from portal_user where user_id = 'pta@portal.test'"));
 			Assert.Equal("What is your mother's maiden name?", login.security_question);
 			Assert.Equal("C", login.user_type);
 			Assert.Equal("", login.password ?? "");
@@ -81,10 +82,12 @@ namespace torlato.tests
 			Assert.Equal(0, p.ws_portal_pw_new("ptc@portal.test", "new").ws_status);
 			Assert.False(p.of_start_portal("ptc@portal.test", "pw").validated);
 			Assert.True(p.of_start_portal("ptc@portal.test", "new").validated);
+			Assert.NotEqual("new", merit.scalar("select password from portal_user where user_id = 'ptc@portal.test'"));
 			Assert.Equal(-1, p.ws_portal_pw_new("ptc@portal.test", "again").ws_status);
 			Assert.Equal(0, p.ws_update_password("ptc@portal.test", "new", "newer").ws_status);
 			Assert.Equal(-1, p.ws_update_password("ptc@portal.test", "new", "x").ws_status);
 			Assert.True(p.of_start_portal("ptc@portal.test", "newer").validated);
+			Assert.NotEqual("newer", merit.scalar("select password from portal_user where user_id = 'ptc@portal.test'"));
 		}
 
 		[Fact]
@@ -139,6 +142,9 @@ namespace torlato.tests
 			Assert.Equal("Ms", login.pref_title);
 			Assert.Equal("2 Low St", login.customer_address);
 			Assert.Equal("What was the name of your first pet?", login.security_question);
+			Assert.Equal(0, p.ws_update_portal_details("ptg@portal.test", "pw", new portal_details_input { surname = "Green", password = "pw2" }).ws_status);
+			Assert.True(p.of_start_portal("ptg@portal.test", "pw2").validated);
+			Assert.NotEqual("pw2", merit.scalar("select password from portal_user where user_id = 'ptg@portal.test'"));
 		}
 
 		[Fact]

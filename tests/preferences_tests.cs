@@ -9,7 +9,7 @@ namespace torlato.tests
 		// An officer of this area's own (user id the code in lower case, password "pw").
 		static void officer(string code)
 		{
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names, data_group) values (@p0, lower(@p0), 'pw', @p0 || ' officer', 'Pat', 'PFG')", code);
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names, data_group) values (@p0, lower(@p0), crypt('pw', gen_salt('bf')), @p0 || ' officer', 'Pat', 'PFG')", code);
 		}
 
 		static int filter(string code, string type, string name, string share)
@@ -31,6 +31,7 @@ namespace torlato.tests
 			officer_options_input input = new officer_options_input { available_ind = "Y", new_role_code = "PFR", set_role_as_default = "Y", new_password = "pw2",
 				new_start_screen = "HOME", new_colour_theme = "dark", new_def_act_filter = act, req_det_bef_sum = "Y", tablet_view = "Y", session_timeout = "30", rpt_list_min_row = "5" };
 			Assert.Equal(0, admin.ws_update_officer_options("pf1", "pw", input).ws_status);
+			Assert.NotEqual("pw2", merit.scalar("select password from officer where user_id = 'pf1'"));
 			DateTime from = new DateTime(2030, 1, 1, 8, 0, 0), to = new DateTime(2030, 1, 9, 17, 0, 0);
 			Assert.Equal(0, admin.ws_set_availability("pf1", "pw2", "N", from, to, "PF1A").ws_status);
 			Assert.Equal(0, admin.ws_set_initial_screen("pf1", "pw2", "intray").ws_status);

@@ -140,7 +140,7 @@ namespace torlato.tests
 			property("G17-OTHER", "5");
 			int name_id = Convert.ToInt32(merit.scalar("insert into names (surname) values ('Gseventeencust') returning name_id"));
 			merit.sql("insert into name_address (name_id, address_id) values (@p0, @p1)", name_id, address_id);
-			merit.sql("insert into portal_user (user_id, password, name_id) values ('g17portal', 'pw', @p0)", name_id);
+			merit.sql("insert into portal_user (user_id, password, name_id) values ('g17portal', crypt('pw', gen_salt('bf')), @p0)", name_id);
 			merit.prop_sql("insert into prop_name (surname, given_names) values ('Gseventeenrate', 'Ray')");
 			merit.prop_sql("insert into property_name (property_no, name_ctr) select 'G17-C', name_ctr from prop_name where surname = 'Gseventeenrate'");
 			kind(1705, "ASSOC", "Bins", "Bin", "Size");

@@ -18,7 +18,7 @@ namespace torlato.tests
 		public void created_request_reads_back_whole()
 		{
 			merit.srf("G8V");
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names) values ('G8V', 'g8v', 'pw', 'Viewer', 'Vera')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names) values ('G8V', 'g8v', crypt('pw', gen_salt('bf')), 'Viewer', 'Vera')");
 			merit.sql("insert into officer_options (responsible_code, reqlist_open, reqlist_susp) values ('G8V', 'red', '65280')");
 			merit.sql("insert into centre values ('G8V', 'G8 centre')");
 			int facility = Convert.ToInt32(merit.scalar("insert into facility (facility_name, officer) values ('G8 hall', 'G8V') returning facility_id"));
@@ -98,7 +98,7 @@ namespace torlato.tests
 		public void process_storyboard_and_history_follow_the_workflow()
 		{
 			merit.srf("G8P");
-			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('G8P', 'g8p', 'pw', 'Next')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('G8P', 'g8p', crypt('pw', gen_salt('bf')), 'Next')");
 			int id = merit.request("G8P", "Process");
 			request_process before = service.ws_get_request_process(merit.user, merit.password, id);
 			Assert.Equal(new[] { "Inspect", "Fix" }, before.act_txt);
@@ -124,7 +124,7 @@ namespace torlato.tests
 		public void header_bookmarks_storyboard_details_and_portal_text()
 		{
 			merit.srf("G8H");
-			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names, div_code) values ('G8H', 'g8h', 'pw', 'Acting', 'Al', null)");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname, given_names, div_code) values ('G8H', 'g8h', crypt('pw', gen_salt('bf')), 'Acting', 'Al', null)");
 			merit.sql("insert into role values ('G8H', 'G8 role')");
 			int id = merit.request("G8H", "Header");
 			merit.sql("update action set action_officer_code = 'G8H' where request_id = @p0", id);

@@ -74,7 +74,7 @@ namespace torlato.tests
 			int known = Convert.ToInt32(merit.scalar("insert into names (surname) values ('Known') returning name_id"));
 			Assert.Equal(0, ws.ws_update_web_input(merit.user, merit.password, id, new allocation_input { name_id = known }).ws_status);
 			Assert.Equal("Known", ws.ws_get_web_input_summary(merit.user, merit.password, id).surname);
-			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('W21O', 'w21o', 'pw', 'Other')");
+			merit.sql("insert into officer (responsible_code, user_id, password, surname) values ('W21O', 'w21o', crypt('pw', gen_salt('bf')), 'Other')");
 			Assert.Equal(0, ws.ws_reassign_webinput(merit.user, merit.password, id, "W21O").ws_status);
 			Assert.DoesNotContain(ws.ws_get_web_input_list(merit.user, merit.password, "M").web_input_det, w => w.request_id == id);
 			Assert.Contains(ws.ws_get_web_input_list("w21o", "pw", "M").web_input_det, w => w.request_id == id);

@@ -161,7 +161,7 @@ namespace torlato
 				if (db.scalar("select name_id from business where name_id = @p0", name_id) != null) return merit_db.status(result, -1, "Already in the business directory: " + name_id);
 				if (((string)bus_user_id).Trim() == "") return merit_db.status(result, -1, "A user id is required");
 				if (db.scalar("select user_id from portal_user where user_id = @p0", bus_user_id) != null) return merit_db.status(result, -1, "User id already in use: " + bus_user_id);
-				db.execute("insert into portal_user (user_id, password, name_id) values (@p0, @p1, @p2)", bus_user_id, bus_password, name_id);
+				db.execute("insert into portal_user (user_id, password, name_id) values (@p0, crypt(@p1, gen_salt('bf')), @p2)", bus_user_id, bus_password, name_id);
 				db.execute("insert into business (name_id, status_ind, bus_heard, po_addr_1, po_addr_2, po_suburb, po_pcode) values (@p0, 'A', @p1, @p2, @p3, @p4, @p5)",
 					name_id, bus_heard, bus_addr_1, bus_addr_2, bus_suburb, bus_postcode);
 				db.commit();

@@ -75,7 +75,7 @@ namespace torlato
 			{
 				if (!db.login(user_id, password)) return merit_db.invalid_login;
 				if (((string)new_password).Trim() == "") return "A new password is required";
-				db.execute("update officer set password = @p0 where responsible_code = @p1", new_password, db.responsible_code);
+				db.execute("update officer set password = crypt(@p0, gen_salt('bf')) where responsible_code = @p1", new_password, db.responsible_code);
 				db.commit();
 			}
 			return "OK";

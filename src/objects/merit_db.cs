@@ -51,10 +51,10 @@ namespace torlato
 			transaction = null;
 		}
 
-		// Checks an officer's user id and password; keeps their responsible code.
+		// Checks an officer's user id and password (kept as a salted hash: pgcrypto's crypt); keeps their responsible code.
 		public bool login(PBString user_id, PBString password)
 		{
-			object code = scalar("select responsible_code from officer where user_id = @p0 and password = @p1", user_id, password);
+			object code = scalar("select responsible_code from officer where user_id = @p0 and password = crypt(@p1, password)", user_id, password);
 			if (code == null) return false;
 			this.user_id = user_id;
 			responsible_code = (string)code;
@@ -64,7 +64,7 @@ namespace torlato
 		// Checks a portal customer's user id and password; keeps their user id and name id.
 		public bool portal_login(PBString user_id, PBString password)
 		{
-			object id = scalar("select name_id from portal_user where user_id = @p0 and password = @p1", user_id, password);
+			object id = scalar("select name_id from portal_user where user_id = @p0 and password = crypt(@p1, password)", user_id, password);
 			if (id == null) return false;
 			this.user_id = user_id;
 			name_id = (int)id;

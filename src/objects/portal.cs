@@ -109,7 +109,7 @@ namespace torlato
 				if (((string)quest_answer).Trim() == "") return "An answer to the security question is required";
 				object name_id = db.scalar("select min(name_id) from names where lower(email_address) = lower(@p0)", user_id) ??
 					db.scalar("insert into names (email_address) values (@p0) returning name_id", user_id);
-				db.execute("insert into portal_user (user_id, password, name_id, security_question, security_quest_answer) values (@p0, @p1, @p2, @p3, @p4)",
+				db.execute("insert into portal_user (user_id, password, name_id, security_question, security_quest_answer) values (@p0, crypt(@p1, gen_salt('bf')), @p2, @p3, @p4)",
 					user_id, password, name_id, quest_no, quest_answer);
 				db.commit();
 			}
@@ -167,7 +167,7 @@ namespace torlato
 				if (reset == null) return merit_db.status(result, -1, "Unknown user id: " + user_id);
 				if ((string)reset != "Y") return merit_db.status(result, -1, "Answer the security question first");
 				if (((string)new_password).Trim() == "") return merit_db.status(result, -1, "A new password is required");
-				db.execute("update portal_user set password = @p1, pw_reset_ind = 'N' where user_id = @p0", user_id, new_password);
+				db.execute("update portal_user set password = crypt(@p1, gen_salt('bf')), pw_reset_ind = 'N' where user_id = @p0", user_id, new_password);
 				db.commit();
 			}
 			return result;
@@ -180,7 +180,7 @@ namespace torlato
 			{
 				if (!db.portal_login(user_id, password)) return merit_db.status(result, -1, merit_db.invalid_login);
 				if (((string)new_password).Trim() == "") return merit_db.status(result, -1, "A new password is required");
-				db.execute("update portal_user set password = @p1, pw_reset_ind = 'N' where user_id = @p0", db.user_id, new_password);
+				db.execute("update portal_user set password = crypt(@p1, gen_salt('bf')), pw_reset_ind = 'N' where user_id = @p0", db.user_id, new_password);
 				db.commit();
 			}
 			return result;
@@ -326,7 +326,7 @@ namespace torlato
 				if (d.security_question != 0 && !question_known(db, d.security_question)) return merit_db.status(result, -1, "Unknown security question: " + d.security_question);
 				db.execute("update names set pref_title = @p1, surname = @p2, given_names = @p3, telephone = @p4, mobile_no = @p5, email_address = @p6 where name_id = @p0",
 					db.name_id, d.title, d.surname, d.given_name, d.telephone, d.mobile_no, d.email_address);
-				db.execute("update portal_user set user_address = nullif(@p1, ''), password = coalesce(nullif(@p2, ''), password), " +
+				db.execute("update portal_user set user_address = nullif(@p1, ''), password = coalesce(crypt(nullif(@p2, ''), gen_salt('bf')), password), " +
 					"security_question = coalesce(nullif(@p3, 0), security_question), security_quest_answer = coalesce(nullif(@p4, ''), security_quest_answer) where user_id = @p0",
 					db.user_id, d.user_address, d.password, d.security_question, d.security_quest_answer);
 				db.commit();

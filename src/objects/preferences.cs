@@ -132,7 +132,7 @@ namespace torlato
 					if (db.scalar("select role_code from role where role_code = @p0", i.new_role_code) == null) return merit_db.status(result, -1, "Unknown role: " + i.new_role_code);
 					db.execute("update officer set default_role = @p0 where responsible_code = @p1", i.new_role_code, db.responsible_code);
 				}
-				if (i.new_password != "") db.execute("update officer set password = @p0 where responsible_code = @p1", i.new_password, db.responsible_code);
+				if (i.new_password != "") db.execute("update officer set password = crypt(@p0, gen_salt('bf')) where responsible_code = @p1", i.new_password, db.responsible_code);
 				options_row(db);
 				db.execute("update officer_options set start_screen_code = @p0, colour_theme = @p1, def_req_filter_code = nullif(@p2, 0), def_act_filter_code = nullif(@p3, 0), " +
 					"req_dets_bef_sum = @p4, tablet_view = @p5, session_timeout = @p6, rpt_list_min_row = @p7 where responsible_code = @p8", i.new_start_screen, i.new_colour_theme,
